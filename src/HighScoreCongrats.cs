@@ -1,0 +1,24 @@
+using UnityEngine;
+using System;
+using UnityEngine;
+using Newtonsoft.Json.Linq;
+
+using Newtonsoft.Json; 
+
+[Serializable]
+public class HighScoreCongrats : MonoBehaviour {
+	
+	public WinLevel winLevel;
+	
+	// Use this for initialization
+	void Start () {
+		bool b = true;
+		// Plays the slide-in banner only when the finished level set a high score.
+		if(winLevel.highScore == b)
+			DisplayHS();
+		
+	}
+	public void DisplayHS(){
+		animation.Play("HighScoreSlideIn");
+	}
+}

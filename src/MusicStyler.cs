@@ -1,0 +1,54 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public class MusicStyler : MonoBehaviour
+{
+	public WinLevel winLevel;
+	public virtual void  Start()
+	{
+	}
+	
+	public virtual void  Update()
+	{
+	}
+	
+	public virtual void  SetMusicStyle(string styleName)
+	{
+		winLevel.musicStyleChoice = styleName;
+		print(RuntimeServices.op_Addition("Called ", winLevel.musicStyleChoice));
+		if (winLevel.musicStyleChoice == "rock")
+		{
+			PlayerPrefs.SetString("MusicStyle", "rock");
+			winLevel.musicObject.audio.Stop();
+			winLevel.musicObject.audio.clip = winLevel.rockClip;
+			winLevel.musicObject.audio.Play();
+		}
+		if (winLevel.musicStyleChoice == "pop")
+		{
+			PlayerPrefs.SetString("MusicStyle", "pop");
+			winLevel.musicObject.audio.Stop();
+			winLevel.musicObject.audio.clip = winLevel.popClip;
+			winLevel.musicObject.audio.Play();
+		}
+		if (winLevel.musicStyleChoice == "house")
+		{
+			PlayerPrefs.SetString("MusicStyle", "house");
+			winLevel.musicObject.audio.Stop();
+			winLevel.musicObject.audio.clip = winLevel.houseClip;
+			winLevel.musicObject.audio.Play();
+		}
+		if (winLevel.musicStyleChoice == "hop")
+		{
+			PlayerPrefs.SetString("MusicStyle", "hop");
+			winLevel.musicObject.audio.Stop();
+			winLevel.musicObject.audio.clip = winLevel.hopClip;
+			winLevel.musicObject.audio.Play();
+		}
+	}
+	
+	public virtual void  Main()
+	{
+	}
+}
