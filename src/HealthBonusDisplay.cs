@@ -46,12 +46,13 @@ public class HealthBonusDisplay : MonoBehaviour {
 	}
 	public IEnumerator CountOffHealth (int level){
 		
-		// Counts from 0 to one less than the level-one health. A 0.001 second wait still lasts at
-		// least a frame, so the count advances about one step per frame.
+		// Counts from 0 up to the level-one health, then shows the exact bonus. A 0.001 second wait
+		// still lasts at least a frame, so the count advances about one step per frame.
 		for (int n = 0; n < (winLevel.roomOSI01MobHealth); n++) {
 			yield return new WaitForSeconds(.001f);
 			displayHealthBonus.text = n + "";	
 			winLevel.healthCountDone = true;
 		}
+		displayHealthBonus.text = winLevel.roomOSI01MobHealth + "";
 	}
 }
