@@ -12,6 +12,7 @@ public abstract class Scene
 		Engine.Clear();
 		PlayerPrefs.DeleteAll();
 		AndroidPurchases.Reset();
+		FacebookUnityPlugin.response = null;
 		WinLevel.totalCoins = 0;
 		WinLevel.myGSCount = 0;
 	}
