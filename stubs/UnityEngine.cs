@@ -64,7 +64,7 @@ namespace UnityEngine
 
 		public T AddComponent<T>() where T : Component, new()
 		{
-			var c = new T { gameObject = this, name = name };
+			var c = new T { gameObject = this };
 			components.Add(c);
 			return c;
 		}
@@ -152,7 +152,6 @@ namespace UnityEngine
 				var wait = routine.Current;
 				if (wait is WaitForSeconds) return Time.now >= resumeAt;
 				if (wait is WWW www) return www.isDone;
-				if (wait is Coroutine other) return other.done;
 				return true;
 			}
 		}

@@ -92,7 +92,7 @@ public class LevelTests : Scene
 	[Fact]
 	public void TheLevelDisplays()
 	{
-		var winLevel = PlayLevel(4);
+		PlayLevel(4);
 		var time = Add<NGUITimeDisplay>("Time");
 		time.displayTimeNgui = Add<UILabel>("TimeLabel");
 		var health = Add<NGUIHealthDisplay>("Health");
