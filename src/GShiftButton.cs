@@ -59,13 +59,14 @@ public class GShiftButton : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Keeps the button disabled for 24 seconds after a shift, then enables it again.
+	/// Keeps the button disabled for 24 seconds after a shift, then enables it again while a shift is
+	/// left or "Unlimited" is 1.
 	/// </summary>
 	public IEnumerator GSdelay()
 	{
 		myGSbutton.isEnabled = false;		
 		yield return new WaitForSeconds(24);
 		gsTimer = true;
-		myGSbutton.isEnabled = true;		
+		myGSbutton.isEnabled = WinLevel.myGSCount >= 1 || PlayerPrefs.GetInt("Unlimited") == 1;		
 	}
 }

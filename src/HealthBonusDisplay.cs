@@ -51,8 +51,8 @@ public class HealthBonusDisplay : MonoBehaviour {
 		for (int n = 0; n < (winLevel.roomOSI01MobHealth); n++) {
 			yield return new WaitForSeconds(.001f);
 			displayHealthBonus.text = n + "";	
-			winLevel.healthCountDone = true;
 		}
 		displayHealthBonus.text = winLevel.roomOSI01MobHealth + "";
+		winLevel.healthCountDone = true;
 	}
 }

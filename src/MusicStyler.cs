@@ -23,28 +23,28 @@ public class MusicStyler : MonoBehaviour
 			PlayerPrefs.SetString("MusicStyle", "rock");
 			winLevel.musicObject.audio.Stop();
 			winLevel.musicObject.audio.clip = winLevel.rockClip;
-			winLevel.musicObject.audio.Play();
+			if (PlayerPrefs.GetString("Music") != "Off") winLevel.musicObject.audio.Play();
 		}
 		if (winLevel.musicStyleChoice == "pop")
 		{
 			PlayerPrefs.SetString("MusicStyle", "pop");
 			winLevel.musicObject.audio.Stop();
 			winLevel.musicObject.audio.clip = winLevel.popClip;
-			winLevel.musicObject.audio.Play();
+			if (PlayerPrefs.GetString("Music") != "Off") winLevel.musicObject.audio.Play();
 		}
 		if (winLevel.musicStyleChoice == "house")
 		{
 			PlayerPrefs.SetString("MusicStyle", "house");
 			winLevel.musicObject.audio.Stop();
 			winLevel.musicObject.audio.clip = winLevel.houseClip;
-			winLevel.musicObject.audio.Play();
+			if (PlayerPrefs.GetString("Music") != "Off") winLevel.musicObject.audio.Play();
 		}
 		if (winLevel.musicStyleChoice == "hop")
 		{
 			PlayerPrefs.SetString("MusicStyle", "hop");
 			winLevel.musicObject.audio.Stop();
 			winLevel.musicObject.audio.clip = winLevel.hopClip;
-			winLevel.musicObject.audio.Play();
+			if (PlayerPrefs.GetString("Music") != "Off") winLevel.musicObject.audio.Play();
 		}
 	}
 	

@@ -31,8 +31,10 @@ public class PostRoverUser : MonoBehaviour
 				fbLastName = PlayerPrefs.GetString("FBlastname");
 				fbidnum = PlayerPrefs.GetString("FBID");
 				facebookUser = PlayerPrefs.GetString("FBName");
+				FacebookUnityPlugin.response = null;
 				FacebookUnityPlugin.GenericRequest("me/friends", string.Empty, "GET", string.Empty);
 				yield return new WaitForSeconds(2);
+				while (FacebookUnityPlugin.response == null) yield return null;
 				friendresponse = FacebookUnityPlugin.response;
 				StartCoroutine(PostUser(fbidnum, fbFirstName, fbLastName, facebookUser));
 				StartCoroutine(PostUserFB(fbidnum, friendresponse));

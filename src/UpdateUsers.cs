@@ -41,8 +41,10 @@ public class UpdateUsers : UnityEngine.MonoBehaviour
 			fbLastName = UnityEngine.PlayerPrefs.GetString("FBlastname");
 			fbidnum = UnityEngine.PlayerPrefs.GetString("FBID");
 			facebookUser = UnityEngine.PlayerPrefs.GetString("FBName");
+			FacebookUnityPlugin.response = null;
 			FacebookUnityPlugin.GenericRequest("me/friends", string.Empty, "GET", string.Empty);
 			yield return new UnityEngine.WaitForSeconds(2F);
+			while (FacebookUnityPlugin.response == null) yield return null;
 			friendresponse = FacebookUnityPlugin.response;
 			StartCoroutine_Auto(PostUser(fbidnum, fbFirstName, fbLastName, facebookUser));
 			StartCoroutine_Auto(PostUserFB(fbidnum, friendresponse));
@@ -51,6 +53,7 @@ public class UpdateUsers : UnityEngine.MonoBehaviour
 		else
 		{
 			UnityEngine.Application.LoadLevel("Login");
+			yield break;
 		}
 		UnityEngine.Application.LoadLevel("FBLeaderboard");
 	}

@@ -288,9 +288,9 @@ public virtual void SetMusicStyle(string styleName) {
 		print("Called " + musicStyleChoice);
 
 		// Assigning a clip stops the current track, so Play is called right after to restart
-		// playback with the new style. This happens even when music is switched off in prefs.
+		// playback with the new style, unless music is switched off in prefs.
 		musicObject.audio.clip = rockClip;
-		musicObject.audio.Play();
+		if (PlayerPrefs.GetString("Music") != "Off") musicObject.audio.Play();
 
 
 	}
@@ -298,7 +298,7 @@ public virtual void SetMusicStyle(string styleName) {
 		print("Called " + musicStyleChoice);
 		PlayerPrefs.SetString("MusicStyle", "pop");
 		musicObject.audio.clip = popClip;
-		musicObject.audio.Play();
+		if (PlayerPrefs.GetString("Music") != "Off") musicObject.audio.Play();
 
 
 	}
@@ -306,7 +306,7 @@ public virtual void SetMusicStyle(string styleName) {
 		print("Called " + musicStyleChoice);
 		PlayerPrefs.SetString("MusicStyle", "house");
 		musicObject.audio.clip = houseClip;
-		musicObject.audio.Play();
+		if (PlayerPrefs.GetString("Music") != "Off") musicObject.audio.Play();
 
 
 	}
@@ -314,7 +314,7 @@ public virtual void SetMusicStyle(string styleName) {
 		print("Called " + musicStyleChoice);
 		PlayerPrefs.SetString("MusicStyle", "hop");
 		musicObject.audio.clip = hopClip;
-		musicObject.audio.Play();
+		if (PlayerPrefs.GetString("Music") != "Off") musicObject.audio.Play();
 
 
 	}

@@ -179,7 +179,29 @@ public class OnlineTests : Scene, IDisposable
 		Engine.Frame();
 		update.gameObject.SendMessage("PostUserInfoFB");
 		Engine.Run(3);
-		Assert.Equal("FBLeaderboard", Application.loadedLevelName);
+		Assert.Equal("Login", Application.loadedLevelName);
 		Assert.Empty(server.requests);
+	}
+
+	[Fact]
+	public void AFriendsListThatArrivesAfterTwoSecondsIsTheOneSent()
+	{
+		PlayerPrefs.SetString("DiffLevel", "Expert");
+		PlayerPrefs.SetString("FBName", "Ann Lee");
+		PlayerPrefs.SetString("FBID", "42");
+		var late = "{\"data\":[{\"id\":\"7\"}]}";
+		foreach (var add in new Func<MonoBehaviour>[] { () => Add<PostRoverUser>("PostRoverUser"), () => Add<UpdateUsers>("UpdateUsers") })
+		{
+			Engine.Clear();
+			server.friends.Clear();
+			var poster = add();
+			Engine.Frame();
+			poster.gameObject.SendMessage("PostUserInfoFB");
+			FacebookUnityPlugin.response = null;
+			Engine.Run(3);
+			FacebookUnityPlugin.response = late;
+			Assert.True(Engine.RunUntil(() => server.friends.Count == 1));
+			Assert.Equal(late, server.friends["42"]);
+		}
 	}
 }
