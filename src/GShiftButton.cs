@@ -36,8 +36,7 @@ public class GShiftButton : MonoBehaviour {
 	}
 	public void OnClick()
 	{
-		bool b = true;
-		if (gsTimer == b) {
+		if (gsTimer) {
 
 			if (PlayerPrefs.GetInt("Unlimited") == 0) {
 				if (WinLevel.myGSCount >= 1){

@@ -32,9 +32,8 @@ public class GravityShift : MonoBehaviour {
 		
 		// Runs four cycles of 20 seconds normal and 4 seconds reversed. After the last cycle
 		// gravity stays at -100.
-		bool i = true;
 		shiftON = true;
-		if(shiftON == i){
+		if(shiftON){
 			gShiftState = false;
 			yield return new WaitForSeconds(20f);
 			gShiftState = true;			
@@ -82,8 +81,7 @@ public class GravityShift : MonoBehaviour {
 	/// Draws the plate centred on screen while gShiftState is true.
 	/// </summary>
 	void OnGUI() {	
-		bool i = true;
-		if(gShiftState == i){
+		if(gShiftState){
 			GUI.Label(new Rect(Screen.width/2 - gShiftPlate.width/2,Screen.height/2 - gShiftPlate.height/2, gShiftPlate.width, gShiftPlate.height), gShiftPlate);	  
 		}
 	}	
@@ -92,8 +90,7 @@ public class GravityShift : MonoBehaviour {
 	/// A single on-demand flip with the same 1 + 3 second timing as the scheduled flips.
 	/// </summary>
 	public IEnumerator RunGravityShift(){
-		bool i = true;
-		if(shiftON == i){
+		if(shiftON){
 			print ("RunGravityShift met!");
 			gShiftState = true;			
 			//should be 50

@@ -37,8 +37,7 @@ public class GravityShift2 : MonoBehaviour
 		}
 	}
 	void FixedUpdate(){
-		bool b = true;
-		if(gravityReversed == b ){
+		if(gravityReversed){
 			rigidbody.AddForce(Vector3.up*200);
 			// A new GScounter starts on every physics step while reversed. The first one to finish
 			// ends the lift.

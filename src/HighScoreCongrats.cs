@@ -12,9 +12,8 @@ public class HighScoreCongrats : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-		bool b = true;
 		// Plays the slide-in banner only when the finished level set a high score.
-		if(winLevel.highScore == b)
+		if(winLevel.highScore)
 			DisplayHS();
 		
 	}

@@ -45,7 +45,6 @@ public class HighScoreDisplay : MonoBehaviour
 	public static UILabel displayHighScore20;
 	public virtual void Start()
 	{
-		bool check = true;
 		displayHighScore1 = (UILabel)GameObject.Find("Highscore1").GetComponent(typeof(UILabel));
 		displayHighScore2 = (UILabel)GameObject.Find("Highscore2").GetComponent(typeof(UILabel));
 		displayHighScore3 = (UILabel)GameObject.Find("Highscore3").GetComponent(typeof(UILabel));
@@ -68,7 +67,7 @@ public class HighScoreDisplay : MonoBehaviour
 		displayHighScore20 = (UILabel)GameObject.Find("Highscore20").GetComponent(typeof(UILabel));
 		if (PlayerPrefs.GetString("DiffLevel") == "Expert")
 		{
-			if (PlayerPrefs.HasKey("Level1Score") == check)
+			if (PlayerPrefs.HasKey("Level1Score"))
 			{
 				displayHighScore1.text = Mathf.Round(PlayerPrefs.GetFloat("Level1Score")) + string.Empty;
 			}
@@ -76,7 +75,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore1.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level2Score") == check)
+			if (PlayerPrefs.HasKey("Level2Score"))
 			{
 				displayHighScore2.text = Mathf.Round(PlayerPrefs.GetFloat("Level2Score")) + string.Empty;
 			}
@@ -84,7 +83,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore2.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level3Score") == check)
+			if (PlayerPrefs.HasKey("Level3Score"))
 			{
 				displayHighScore3.text = Mathf.Round(PlayerPrefs.GetFloat("Level3Score")) + string.Empty;
 			}
@@ -92,7 +91,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore3.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level4Score") == check)
+			if (PlayerPrefs.HasKey("Level4Score"))
 			{
 				displayHighScore4.text = Mathf.Round(PlayerPrefs.GetFloat("Level4Score")) + string.Empty;
 			}
@@ -100,7 +99,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore4.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level5Score") == check)
+			if (PlayerPrefs.HasKey("Level5Score"))
 			{
 				displayHighScore5.text = Mathf.Round(PlayerPrefs.GetFloat("Level5Score")) + string.Empty;
 			}
@@ -108,7 +107,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore5.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level6Score") == check)
+			if (PlayerPrefs.HasKey("Level6Score"))
 			{
 				displayHighScore6.text = Mathf.Round(PlayerPrefs.GetFloat("Level6Score")) + string.Empty;
 			}
@@ -116,7 +115,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore6.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level7Score") == check)
+			if (PlayerPrefs.HasKey("Level7Score"))
 			{
 				displayHighScore7.text = Mathf.Round(PlayerPrefs.GetFloat("Level7Score")) + string.Empty;
 			}
@@ -124,7 +123,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore7.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level8Score") == check)
+			if (PlayerPrefs.HasKey("Level8Score"))
 			{
 				displayHighScore8.text = Mathf.Round(PlayerPrefs.GetFloat("Level8Score")) + string.Empty;
 			}
@@ -132,7 +131,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore8.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level9Score") == check)
+			if (PlayerPrefs.HasKey("Level9Score"))
 			{
 				displayHighScore9.text = Mathf.Round(PlayerPrefs.GetFloat("Level9Score")) + string.Empty;
 			}
@@ -140,7 +139,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore9.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level10Score") == check)
+			if (PlayerPrefs.HasKey("Level10Score"))
 			{
 				displayHighScore10.text = Mathf.Round(PlayerPrefs.GetFloat("Level10Score")) + string.Empty;
 			}
@@ -148,7 +147,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore10.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level11Score") == check)
+			if (PlayerPrefs.HasKey("Level11Score"))
 			{
 				displayHighScore11.text = Mathf.Round(PlayerPrefs.GetFloat("Level11Score")) + string.Empty;
 			}
@@ -156,7 +155,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore11.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level12Score") == check)
+			if (PlayerPrefs.HasKey("Level12Score"))
 			{
 				displayHighScore12.text = Mathf.Round(PlayerPrefs.GetFloat("Level12Score")) + string.Empty;
 			}
@@ -164,7 +163,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore12.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level13Score") == check)
+			if (PlayerPrefs.HasKey("Level13Score"))
 			{
 				displayHighScore13.text = Mathf.Round(PlayerPrefs.GetFloat("Level13Score")) + string.Empty;
 			}
@@ -172,7 +171,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore13.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level14Score") == check)
+			if (PlayerPrefs.HasKey("Level14Score"))
 			{
 				displayHighScore14.text = Mathf.Round(PlayerPrefs.GetFloat("Level14Score")) + string.Empty;
 			}
@@ -180,7 +179,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore14.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level15Score") == check)
+			if (PlayerPrefs.HasKey("Level15Score"))
 			{
 				displayHighScore15.text = Mathf.Round(PlayerPrefs.GetFloat("Level15Score")) + string.Empty;
 			}
@@ -188,7 +187,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore15.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level16Score") == check)
+			if (PlayerPrefs.HasKey("Level16Score"))
 			{
 				displayHighScore16.text = Mathf.Round(PlayerPrefs.GetFloat("Level16Score")) + string.Empty;
 			}
@@ -196,7 +195,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore16.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level17Score") == check)
+			if (PlayerPrefs.HasKey("Level17Score"))
 			{
 				displayHighScore17.text = Mathf.Round(PlayerPrefs.GetFloat("Level17Score")) + string.Empty;
 			}
@@ -204,7 +203,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore17.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level18Score") == check)
+			if (PlayerPrefs.HasKey("Level18Score"))
 			{
 				displayHighScore18.text = Mathf.Round(PlayerPrefs.GetFloat("Level18Score")) + string.Empty;
 			}
@@ -212,7 +211,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore18.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level19Score") == check)
+			if (PlayerPrefs.HasKey("Level19Score"))
 			{
 				displayHighScore19.text = Mathf.Round(PlayerPrefs.GetFloat("Level19Score")) + string.Empty;
 			}
@@ -220,7 +219,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore19.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level20Score") == check)
+			if (PlayerPrefs.HasKey("Level20Score"))
 			{
 				displayHighScore20.text = Mathf.Round(PlayerPrefs.GetFloat("Level20Score")) + string.Empty;
 			}
@@ -231,7 +230,7 @@ public class HighScoreDisplay : MonoBehaviour
 		}
 		if (PlayerPrefs.GetString("DiffLevel") == "Normal")
 		{
-			if (PlayerPrefs.HasKey("Level1ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level1ScoreN"))
 			{
 				displayHighScore1.text = Mathf.Round(PlayerPrefs.GetFloat("Level1ScoreN")) + string.Empty;
 			}
@@ -239,7 +238,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore1.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level2ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level2ScoreN"))
 			{
 				displayHighScore2.text = Mathf.Round(PlayerPrefs.GetFloat("Level2ScoreN")) + string.Empty;
 			}
@@ -247,7 +246,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore2.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level3ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level3ScoreN"))
 			{
 				displayHighScore3.text = Mathf.Round(PlayerPrefs.GetFloat("Level3ScoreN")) + string.Empty;
 			}
@@ -255,7 +254,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore3.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level4ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level4ScoreN"))
 			{
 				displayHighScore4.text = Mathf.Round(PlayerPrefs.GetFloat("Level4ScoreN")) + string.Empty;
 			}
@@ -263,7 +262,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore4.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level5ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level5ScoreN"))
 			{
 				displayHighScore5.text = Mathf.Round(PlayerPrefs.GetFloat("Level5ScoreN")) + string.Empty;
 			}
@@ -271,7 +270,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore5.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level6ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level6ScoreN"))
 			{
 				displayHighScore6.text = Mathf.Round(PlayerPrefs.GetFloat("Level6ScoreN")) + string.Empty;
 			}
@@ -279,7 +278,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore6.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level7ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level7ScoreN"))
 			{
 				displayHighScore7.text = Mathf.Round(PlayerPrefs.GetFloat("Level7ScoreN")) + string.Empty;
 			}
@@ -287,7 +286,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore7.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level8ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level8ScoreN"))
 			{
 				displayHighScore8.text = Mathf.Round(PlayerPrefs.GetFloat("Level8ScoreN")) + string.Empty;
 			}
@@ -295,7 +294,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore8.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level9ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level9ScoreN"))
 			{
 				displayHighScore9.text = Mathf.Round(PlayerPrefs.GetFloat("Level9ScoreN")) + string.Empty;
 			}
@@ -303,7 +302,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore9.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level10ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level10ScoreN"))
 			{
 				displayHighScore10.text = Mathf.Round(PlayerPrefs.GetFloat("Level10ScoreN")) + string.Empty;
 			}
@@ -311,7 +310,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore10.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level11ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level11ScoreN"))
 			{
 				displayHighScore11.text = Mathf.Round(PlayerPrefs.GetFloat("Level11ScoreN")) + string.Empty;
 			}
@@ -319,7 +318,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore11.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level12ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level12ScoreN"))
 			{
 				displayHighScore12.text = Mathf.Round(PlayerPrefs.GetFloat("Level12ScoreN")) + string.Empty;
 			}
@@ -327,7 +326,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore12.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level13ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level13ScoreN"))
 			{
 				displayHighScore13.text = Mathf.Round(PlayerPrefs.GetFloat("Level13ScoreN")) + string.Empty;
 			}
@@ -335,7 +334,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore13.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level14ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level14ScoreN"))
 			{
 				displayHighScore14.text = Mathf.Round(PlayerPrefs.GetFloat("Level14ScoreN")) + string.Empty;
 			}
@@ -343,7 +342,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore14.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level15ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level15ScoreN"))
 			{
 				displayHighScore15.text = Mathf.Round(PlayerPrefs.GetFloat("Level15ScoreN")) + string.Empty;
 			}
@@ -351,7 +350,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore15.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level16ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level16ScoreN"))
 			{
 				displayHighScore16.text = Mathf.Round(PlayerPrefs.GetFloat("Level16ScoreN")) + string.Empty;
 			}
@@ -359,7 +358,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore16.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level17ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level17ScoreN"))
 			{
 				displayHighScore17.text = Mathf.Round(PlayerPrefs.GetFloat("Level17ScoreN")) + string.Empty;
 			}
@@ -367,7 +366,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore17.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level18ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level18ScoreN"))
 			{
 				displayHighScore18.text = Mathf.Round(PlayerPrefs.GetFloat("Level18ScoreN")) + string.Empty;
 			}
@@ -375,7 +374,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore18.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level19ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level19ScoreN"))
 			{
 				displayHighScore19.text = Mathf.Round(PlayerPrefs.GetFloat("Level19ScoreN")) + string.Empty;
 			}
@@ -383,7 +382,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore19.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level20ScoreN") == check)
+			if (PlayerPrefs.HasKey("Level20ScoreN"))
 			{
 				displayHighScore20.text = Mathf.Round(PlayerPrefs.GetFloat("Level20ScoreN")) + string.Empty;
 			}
@@ -394,7 +393,7 @@ public class HighScoreDisplay : MonoBehaviour
 		}
 		if (PlayerPrefs.GetString("DiffLevel") == "Easy")
 		{
-			if (PlayerPrefs.HasKey("Level1ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level1ScoreB"))
 			{
 				displayHighScore1.text = Mathf.Round(PlayerPrefs.GetFloat("Level1ScoreB")) + string.Empty;
 			}
@@ -402,7 +401,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore1.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level2ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level2ScoreB"))
 			{
 				displayHighScore2.text = Mathf.Round(PlayerPrefs.GetFloat("Level2ScoreB")) + string.Empty;
 			}
@@ -410,7 +409,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore2.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level3ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level3ScoreB"))
 			{
 				displayHighScore3.text = Mathf.Round(PlayerPrefs.GetFloat("Level3ScoreB")) + string.Empty;
 			}
@@ -418,7 +417,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore3.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level4ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level4ScoreB"))
 			{
 				displayHighScore4.text = Mathf.Round(PlayerPrefs.GetFloat("Level4ScoreB")) + string.Empty;
 			}
@@ -426,7 +425,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore4.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level5ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level5ScoreB"))
 			{
 				displayHighScore5.text = Mathf.Round(PlayerPrefs.GetFloat("Level5ScoreB")) + string.Empty;
 			}
@@ -434,7 +433,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore5.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level6ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level6ScoreB"))
 			{
 				displayHighScore6.text = Mathf.Round(PlayerPrefs.GetFloat("Level6ScoreB")) + string.Empty;
 			}
@@ -442,7 +441,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore6.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level7ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level7ScoreB"))
 			{
 				displayHighScore7.text = Mathf.Round(PlayerPrefs.GetFloat("Level7ScoreB")) + string.Empty;
 			}
@@ -450,7 +449,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore7.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level8ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level8ScoreB"))
 			{
 				displayHighScore8.text = Mathf.Round(PlayerPrefs.GetFloat("Level8ScoreB")) + string.Empty;
 			}
@@ -458,7 +457,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore8.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level9ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level9ScoreB"))
 			{
 				displayHighScore9.text = Mathf.Round(PlayerPrefs.GetFloat("Level9ScoreB")) + string.Empty;
 			}
@@ -466,7 +465,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore9.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level10ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level10ScoreB"))
 			{
 				displayHighScore10.text = Mathf.Round(PlayerPrefs.GetFloat("Level10ScoreB")) + string.Empty;
 			}
@@ -474,7 +473,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore10.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level11ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level11ScoreB"))
 			{
 				displayHighScore11.text = Mathf.Round(PlayerPrefs.GetFloat("Level11ScoreB")) + string.Empty;
 			}
@@ -482,7 +481,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore11.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level12ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level12ScoreB"))
 			{
 				displayHighScore12.text = Mathf.Round(PlayerPrefs.GetFloat("Level12ScoreB")) + string.Empty;
 			}
@@ -490,7 +489,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore12.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level13ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level13ScoreB"))
 			{
 				displayHighScore13.text = Mathf.Round(PlayerPrefs.GetFloat("Level13ScoreB")) + string.Empty;
 			}
@@ -498,7 +497,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore13.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level14ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level14ScoreB"))
 			{
 				displayHighScore14.text = Mathf.Round(PlayerPrefs.GetFloat("Level14ScoreB")) + string.Empty;
 			}
@@ -506,7 +505,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore14.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level15ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level15ScoreB"))
 			{
 				displayHighScore15.text = Mathf.Round(PlayerPrefs.GetFloat("Level15ScoreB")) + string.Empty;
 			}
@@ -514,7 +513,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore15.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level16ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level16ScoreB"))
 			{
 				displayHighScore16.text = Mathf.Round(PlayerPrefs.GetFloat("Level16ScoreB")) + string.Empty;
 			}
@@ -522,7 +521,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore16.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level17ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level17ScoreB"))
 			{
 				displayHighScore17.text = Mathf.Round(PlayerPrefs.GetFloat("Level17ScoreB")) + string.Empty;
 			}
@@ -530,7 +529,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore17.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level18ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level18ScoreB"))
 			{
 				displayHighScore18.text = Mathf.Round(PlayerPrefs.GetFloat("Level18ScoreB")) + string.Empty;
 			}
@@ -538,7 +537,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore18.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level19ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level19ScoreB"))
 			{
 				displayHighScore19.text = Mathf.Round(PlayerPrefs.GetFloat("Level19ScoreB")) + string.Empty;
 			}
@@ -546,7 +545,7 @@ public class HighScoreDisplay : MonoBehaviour
 			{
 				displayHighScore19.text = "0";
 			}
-			if (PlayerPrefs.HasKey("Level20ScoreB") == check)
+			if (PlayerPrefs.HasKey("Level20ScoreB"))
 			{
 				displayHighScore20.text = Mathf.Round(PlayerPrefs.GetFloat("Level20ScoreB")) + string.Empty;
 			}

@@ -9,10 +9,9 @@ public class NGUITokenDisplay : MonoBehaviour
 	public UILabel displayTokenNgui;
 	public virtual void  Update()
 	{
-		bool levelWin1 = true;
 		if (!scoreManager.levelWin)
 			displayTokenNgui.text = RuntimeServices.op_Addition((scoreManager.enoughCoins - scoreManager.score), string.Empty);
-		if (scoreManager.levelWin == levelWin1)
+		if (scoreManager.levelWin)
 			displayTokenNgui.text = "Exit";
 	}
 	

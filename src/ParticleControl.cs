@@ -15,8 +15,7 @@ public class ParticleControl : MonoBehaviour
 	
 	public virtual void  Update()
 	{
-		bool levelWin1 = true;
-		if (scoreManager.levelWin == levelWin1)
+		if (scoreManager.levelWin)
 			myParticles.Play();
 	}
 	
