@@ -209,28 +209,28 @@ public class HSController : UnityEngine.MonoBehaviour
 		userScore18 = ((UILabel)UnityEngine.GameObject.Find("Levelone 18/Userscore").GetComponent(typeof(UILabel)));
 		userScore19 = ((UILabel)UnityEngine.GameObject.Find("Levelone 19/Userscore").GetComponent(typeof(UILabel)));
 		userScore20 = ((UILabel)UnityEngine.GameObject.Find("Levelone 20/Userscore").GetComponent(typeof(UILabel)));
-		userScore1.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level1Score")) + string.Empty);
-		userScore2.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level2Score")) + string.Empty);
-		userScore3.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level3Score")) + string.Empty);
-		userScore4.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level4Score")) + string.Empty);
-		userScore5.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level5Score")) + string.Empty);
-		userScore6.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level6Score")) + string.Empty);
-		userScore7.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level7Score")) + string.Empty);
-		userScore8.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level8Score")) + string.Empty);
-		userScore9.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level9Score")) + string.Empty);
-		userScore10.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level10Score")) + string.Empty);
-		userScore11.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level11Score")) + string.Empty);
-		userScore12.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level12Score")) + string.Empty);
-		userScore13.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level13Score")) + string.Empty);
-		userScore14.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level14Score")) + string.Empty);
-		userScore15.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level15Score")) + string.Empty);
-		userScore16.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level16Score")) + string.Empty);
-		userScore17.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level17Score")) + string.Empty);
-		userScore18.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level18Score")) + string.Empty);
-		userScore19.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level19Score")) + string.Empty);
-		userScore20.text = (string)(UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level20Score")) + string.Empty);
+		userScore1.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level1Score")) + string.Empty;
+		userScore2.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level2Score")) + string.Empty;
+		userScore3.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level3Score")) + string.Empty;
+		userScore4.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level4Score")) + string.Empty;
+		userScore5.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level5Score")) + string.Empty;
+		userScore6.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level6Score")) + string.Empty;
+		userScore7.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level7Score")) + string.Empty;
+		userScore8.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level8Score")) + string.Empty;
+		userScore9.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level9Score")) + string.Empty;
+		userScore10.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level10Score")) + string.Empty;
+		userScore11.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level11Score")) + string.Empty;
+		userScore12.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level12Score")) + string.Empty;
+		userScore13.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level13Score")) + string.Empty;
+		userScore14.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level14Score")) + string.Empty;
+		userScore15.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level15Score")) + string.Empty;
+		userScore16.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level16Score")) + string.Empty;
+		userScore17.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level17Score")) + string.Empty;
+		userScore18.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level18Score")) + string.Empty;
+		userScore19.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level19Score")) + string.Empty;
+		userScore20.text = UnityEngine.Mathf.Round(UnityEngine.PlayerPrefs.GetFloat("Level20Score")) + string.Empty;
 		header1 = ((UILabel)UnityEngine.GameObject.Find("Header").GetComponent(typeof(UILabel)));
-		header1.text = (string)("Global\nHigh\nScores\nfor\n " + UnityEngine.PlayerPrefs.GetString("globalName"));
+		header1.text = "Global\nHigh\nScores\nfor\n " + UnityEngine.PlayerPrefs.GetString("globalName");
 		StartCoroutine_Auto(GetScores());
 	}
 
@@ -241,7 +241,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get1;
 		if (!string.IsNullOrEmpty(hs_get1.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get1.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get1.error);
 		}
 		else
 		{
@@ -252,7 +252,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get2;
 		if (!string.IsNullOrEmpty(hs_get2.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get2.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get2.error);
 		}
 		else
 		{
@@ -263,7 +263,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get3;
 		if (!string.IsNullOrEmpty(hs_get3.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get3.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get3.error);
 		}
 		else
 		{
@@ -274,7 +274,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get4;
 		if (!string.IsNullOrEmpty(hs_get4.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get4.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get4.error);
 		}
 		else
 		{
@@ -285,7 +285,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get5;
 		if (!string.IsNullOrEmpty(hs_get5.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get5.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get5.error);
 		}
 		else
 		{
@@ -296,7 +296,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get6;
 		if (!string.IsNullOrEmpty(hs_get6.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get6.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get6.error);
 		}
 		else
 		{
@@ -307,7 +307,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get7;
 		if (!string.IsNullOrEmpty(hs_get7.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get7.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get7.error);
 		}
 		else
 		{
@@ -318,7 +318,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get8;
 		if (!string.IsNullOrEmpty(hs_get8.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get8.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get8.error);
 		}
 		else
 		{
@@ -329,7 +329,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get9;
 		if (!string.IsNullOrEmpty(hs_get9.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get9.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get9.error);
 		}
 		else
 		{
@@ -340,7 +340,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get10;
 		if (!string.IsNullOrEmpty(hs_get10.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get10.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get10.error);
 		}
 		else
 		{
@@ -351,7 +351,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get11;
 		if (!string.IsNullOrEmpty(hs_get11.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get11.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get11.error);
 		}
 		else
 		{
@@ -362,7 +362,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get12;
 		if (!string.IsNullOrEmpty(hs_get12.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get12.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get12.error);
 		}
 		else
 		{
@@ -373,7 +373,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get13;
 		if (!string.IsNullOrEmpty(hs_get13.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get13.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get13.error);
 		}
 		else
 		{
@@ -384,7 +384,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get14;
 		if (!string.IsNullOrEmpty(hs_get14.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get14.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get14.error);
 		}
 		else
 		{
@@ -395,7 +395,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get15;
 		if (!string.IsNullOrEmpty(hs_get15.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get15.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get15.error);
 		}
 		else
 		{
@@ -406,7 +406,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get16;
 		if (!string.IsNullOrEmpty(hs_get16.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get16.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get16.error);
 		}
 		else
 		{
@@ -417,7 +417,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get17;
 		if (!string.IsNullOrEmpty(hs_get17.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get17.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get17.error);
 		}
 		else
 		{
@@ -428,7 +428,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get18;
 		if (!string.IsNullOrEmpty(hs_get18.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get18.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get18.error);
 		}
 		else
 		{
@@ -439,7 +439,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get19;
 		if (!string.IsNullOrEmpty(hs_get19.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get19.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get19.error);
 		}
 		else
 		{
@@ -450,7 +450,7 @@ public class HSController : UnityEngine.MonoBehaviour
 		yield return hs_get20;
 		if (!string.IsNullOrEmpty(hs_get20.error))
 		{
-			UnityEngine.MonoBehaviour.print((string)("There was an error getting the high score: " + hs_get20.error));
+			UnityEngine.MonoBehaviour.print("There was an error getting the high score: " + hs_get20.error);
 		}
 		else
 		{

@@ -88,7 +88,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	public virtual IEnumerator CountOff1 () {
 		// Step for the three bonus counts only. The score count steps by its own 9, so changing
 		// this leaves the score speed alone.
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		// A total of zero or below skips the loop, so the exact total and the sound come at once.
 		while (c < winLevel.roomOSI01MobTokens)
@@ -156,7 +156,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// rest.
 	/// </summary>
 	public virtual IEnumerator CountOff2 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI02MobTokens)
 		{
@@ -202,7 +202,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 3: same steps as CountOff1 on the roomOSI03Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff3 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI03MobTokens)
 		{
@@ -248,7 +248,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 4: same steps as CountOff1 on the roomOSI04Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff4 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI04MobTokens)
 		{
@@ -294,7 +294,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 5: same steps as CountOff1 on the roomOSI05Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff5 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI05MobTokens)
 		{
@@ -340,7 +340,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 6: same steps as CountOff1 on the roomOSI06Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff6 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI06MobTokens)
 		{
@@ -386,7 +386,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 7: same steps as CountOff1 on the roomOSI07Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff7 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI07MobTokens)
 		{
@@ -432,7 +432,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 8: same steps as CountOff1 on the roomOSI08Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff8 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI08MobTokens)
 		{
@@ -479,7 +479,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// two-digit number.
 	/// </summary>
 	public virtual IEnumerator CountOff9 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI09MobTokens)
 		{
@@ -526,7 +526,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// number: roomOSI010Mob, not roomOSI10Mob.
 	/// </summary>
 	public virtual IEnumerator CountOff10 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI010MobTokens)
 		{
@@ -572,7 +572,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 11: same steps as CountOff1 on the roomOSI011Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff11 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI011MobTokens)
 		{
@@ -618,7 +618,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 12: same steps as CountOff1 on the roomOSI012Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff12 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI012MobTokens)
 		{
@@ -664,7 +664,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 13: same steps as CountOff1 on the roomOSI013Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff13 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI013MobTokens)
 		{
@@ -710,7 +710,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 14: same steps as CountOff1 on the roomOSI014Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff14 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI014MobTokens)
 		{
@@ -756,7 +756,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 15: same steps as CountOff1 on the roomOSI015Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff15 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI015MobTokens)
 		{
@@ -802,7 +802,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 16: same steps as CountOff1 on the roomOSI016Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff16 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI016MobTokens)
 		{
@@ -848,7 +848,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 17: same steps as CountOff1 on the roomOSI017Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff17 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI017MobTokens)
 		{
@@ -894,7 +894,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 18: same steps as CountOff1 on the roomOSI018Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff18 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI018MobTokens)
 		{
@@ -940,7 +940,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// Level 19: same steps as CountOff1 on the roomOSI019Mob fields.
 	/// </summary>
 	public virtual IEnumerator CountOff19 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI019MobTokens)
 		{
@@ -987,7 +987,7 @@ public class ScoreBoard : UnityEngine.MonoBehaviour {
 	/// dispatches.
 	/// </summary>
 	public virtual IEnumerator CountOff20 () {
-		var length = (int) 4;
+		var length = 4;
 		var c = 0;
 		while (c < winLevel.roomOSI020MobTokens)
 		{

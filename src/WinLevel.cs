@@ -443,7 +443,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		// The cast to int truncates toward zero, so 12.9 tokens are stored as 12. The score sum on
 		// the following lines still uses the unrounded float.
 		roomOSI01MobTokens = (int)tokens;
-		roomOSI01MobTime = (float)levelTime;
+		roomOSI01MobTime = levelTime;
 		roomOSI01MobHealth = health;
 		roomOSI01MobScore = tokens + health + levelTime;
 			
@@ -475,7 +475,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 2) {
 		roomOSI02MobWon = true; 
 		roomOSI02MobTokens = (int)tokens;
-		roomOSI02MobTime = (float)levelTime;
+		roomOSI02MobTime = levelTime;
 		roomOSI02MobHealth = health;
 		roomOSI02MobScore = tokens + health + levelTime;
 
@@ -497,7 +497,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 3) {
 		roomOSI03MobWon = true; 
 		roomOSI03MobTokens = (int)tokens;
-		roomOSI03MobTime =  (float)levelTime;
+		roomOSI03MobTime = levelTime;
 		roomOSI03MobHealth = health;
 		roomOSI03MobScore = tokens + health + levelTime;
 
@@ -518,7 +518,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 4) {
 		roomOSI04MobWon = true; 
 		roomOSI04MobTokens = (int)tokens;
-		roomOSI04MobTime =  (float)levelTime;
+		roomOSI04MobTime = levelTime;
 		roomOSI04MobHealth = health;
 		roomOSI04MobScore = tokens + health + levelTime;
 
@@ -540,7 +540,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 5) {
 		roomOSI05MobWon = true; 
 		roomOSI05MobTokens = (int)tokens;
-		roomOSI05MobTime =  (float)levelTime;
+		roomOSI05MobTime = levelTime;
 		roomOSI05MobHealth = health;
 		roomOSI05MobScore = tokens + health + levelTime;
 
@@ -562,7 +562,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 6) {
 		roomOSI06MobWon = true; 
 		roomOSI06MobTokens = (int)tokens;
-		roomOSI06MobTime =  (float)levelTime;
+		roomOSI06MobTime = levelTime;
 		roomOSI06MobHealth = health;
 		roomOSI06MobScore = tokens + health + levelTime;
 
@@ -585,7 +585,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 7) {
 		roomOSI07MobWon = true; 
 		roomOSI07MobTokens = (int)tokens;
-		roomOSI07MobTime =  (float)levelTime;
+		roomOSI07MobTime = levelTime;
 		roomOSI07MobHealth = health;
 		roomOSI07MobScore = tokens + health + levelTime;
 
@@ -607,7 +607,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 8) {
 		roomOSI08MobWon = true; 
 		roomOSI08MobTokens = (int)tokens;
-		roomOSI08MobTime =  (float)levelTime;
+		roomOSI08MobTime = levelTime;
 		roomOSI08MobHealth = health;
 		roomOSI08MobScore = tokens + health + levelTime;
 
@@ -627,7 +627,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 9) {
 		roomOSI09MobWon = true; 
 		roomOSI09MobTokens = (int)tokens;
-		roomOSI09MobTime =  (float)levelTime;
+		roomOSI09MobTime = levelTime;
 		roomOSI09MobHealth = health;
 		roomOSI09MobScore = tokens + health + levelTime;
 
@@ -648,7 +648,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 10) {
 		roomOSI010MobWon = true; 
 		roomOSI010MobTokens = (int)tokens;
-		roomOSI010MobTime =  (float)levelTime;
+		roomOSI010MobTime = levelTime;
 		roomOSI010MobHealth = health;
 		roomOSI010MobScore = tokens + health + levelTime;
 
@@ -669,7 +669,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 11) {
 		roomOSI011MobWon = true; 
 		roomOSI011MobTokens = (int)tokens;
-		roomOSI011MobTime =  (float)levelTime;
+		roomOSI011MobTime = levelTime;
 		roomOSI011MobHealth = health;
 		roomOSI011MobScore = tokens + health + levelTime;
 
@@ -691,7 +691,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 12) {
 		roomOSI012MobWon = true; 
 		roomOSI012MobTokens = (int)tokens;
-		roomOSI012MobTime =  (float)levelTime;
+		roomOSI012MobTime = levelTime;
 		roomOSI012MobHealth = health;
 		roomOSI012MobScore = tokens + health + levelTime;
 		
@@ -713,7 +713,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 13) {
 		roomOSI013MobWon = true; 
 		roomOSI013MobTokens = (int)tokens;
-		roomOSI013MobTime =  (float)levelTime;
+		roomOSI013MobTime = levelTime;
 		roomOSI013MobHealth = health;
 		roomOSI013MobScore = tokens + health + levelTime;
 		
@@ -735,7 +735,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 14) {
 		roomOSI014MobWon = true; 
 		roomOSI014MobTokens = (int)tokens;
-		roomOSI014MobTime =  (float)levelTime;
+		roomOSI014MobTime = levelTime;
 		roomOSI014MobHealth = health;
 		roomOSI014MobScore = tokens + health + levelTime;
 
@@ -757,7 +757,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 15) {
 		roomOSI015MobWon = true; 
 		roomOSI015MobTokens = (int)tokens;
-		roomOSI015MobTime =  (float)levelTime;
+		roomOSI015MobTime = levelTime;
 		roomOSI015MobHealth = health;
 		roomOSI015MobScore = tokens + health + levelTime;
 
@@ -779,7 +779,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 16) {
 		roomOSI016MobWon = true; 
 		roomOSI016MobTokens = (int)tokens;
-		roomOSI016MobTime =  (float)levelTime;
+		roomOSI016MobTime = levelTime;
 		roomOSI016MobHealth = health;
 		roomOSI016MobScore = tokens + health + levelTime;
 
@@ -801,7 +801,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 17) {
 		roomOSI017MobWon = true; 
 		roomOSI017MobTokens = (int)tokens;
-		roomOSI017MobTime =  (float)levelTime;
+		roomOSI017MobTime = levelTime;
 		roomOSI017MobHealth = health;
 		roomOSI017MobScore = tokens + health + levelTime;
 
@@ -823,7 +823,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 18) {
 		roomOSI018MobWon = true; 
 		roomOSI018MobTokens = (int)tokens;
-		roomOSI018MobTime =  (float)levelTime;
+		roomOSI018MobTime = levelTime;
 		roomOSI018MobHealth = health;
 		roomOSI018MobScore = tokens + health + levelTime;
 
@@ -844,7 +844,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 19) {
 		roomOSI019MobWon = true; 
 		roomOSI019MobTokens = (int)tokens;
-		roomOSI019MobTime =  (float)levelTime;
+		roomOSI019MobTime = levelTime;
 		roomOSI019MobHealth = health;
 		roomOSI019MobScore = tokens + health + levelTime;
 
@@ -865,7 +865,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 20) {
 		roomOSI020MobWon = true; 
 		roomOSI020MobTokens = (int)tokens;
-		roomOSI020MobTime =  (float)levelTime;
+		roomOSI020MobTime = levelTime;
 		roomOSI020MobHealth = health;
 		roomOSI020MobScore = tokens + health + levelTime;
 
@@ -892,7 +892,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		if (thisLevel == 1) {
 		roomOSI01MobWon = true; 
 		roomOSI01MobTokens = (int)tokens;
-		roomOSI01MobTime = (float)levelTime;
+		roomOSI01MobTime = levelTime;
 		roomOSI01MobHealth = health;
 		roomOSI01MobScore = tokens + health + levelTime;
 
@@ -918,7 +918,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 2) {
 		roomOSI02MobWon = true; 
 		roomOSI02MobTokens = (int)tokens;
-		roomOSI02MobTime = (float)levelTime;
+		roomOSI02MobTime = levelTime;
 		roomOSI02MobHealth = health;
 		roomOSI02MobScore = tokens + health + levelTime;
 
@@ -939,7 +939,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 3) {
 		roomOSI03MobWon = true; 
 		roomOSI03MobTokens = (int)tokens;
-		roomOSI03MobTime =  (float)levelTime;
+		roomOSI03MobTime = levelTime;
 		roomOSI03MobHealth = health;
 		roomOSI03MobScore = tokens + health + levelTime;
 
@@ -959,7 +959,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 4) {
 		roomOSI04MobWon = true; 
 		roomOSI04MobTokens = (int)tokens;
-		roomOSI04MobTime =  (float)levelTime;
+		roomOSI04MobTime = levelTime;
 		roomOSI04MobHealth = health;
 		roomOSI04MobScore = tokens + health + levelTime;
 
@@ -980,7 +980,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 5) {
 		roomOSI05MobWon = true; 
 		roomOSI05MobTokens = (int)tokens;
-		roomOSI05MobTime =  (float)levelTime;
+		roomOSI05MobTime = levelTime;
 		roomOSI05MobHealth = health;
 		roomOSI05MobScore = tokens + health + levelTime;
 
@@ -1001,7 +1001,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 6) {
 		roomOSI06MobWon = true; 
 		roomOSI06MobTokens = (int)tokens;
-		roomOSI06MobTime =  (float)levelTime;
+		roomOSI06MobTime = levelTime;
 		roomOSI06MobHealth = health;
 		roomOSI06MobScore = tokens + health + levelTime;
 
@@ -1023,7 +1023,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 7) {
 		roomOSI07MobWon = true; 
 		roomOSI07MobTokens = (int)tokens;
-		roomOSI07MobTime =  (float)levelTime;
+		roomOSI07MobTime = levelTime;
 		roomOSI07MobHealth = health;
 		roomOSI07MobScore = tokens + health + levelTime;
 
@@ -1044,7 +1044,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 8) {
 		roomOSI08MobWon = true; 
 		roomOSI08MobTokens = (int)tokens;
-		roomOSI08MobTime =  (float)levelTime;
+		roomOSI08MobTime = levelTime;
 		roomOSI08MobHealth = health;
 		roomOSI08MobScore = tokens + health + levelTime;
 
@@ -1065,7 +1065,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 9) {
 		roomOSI09MobWon = true; 
 		roomOSI09MobTokens = (int)tokens;
-		roomOSI09MobTime =  (float)levelTime;
+		roomOSI09MobTime = levelTime;
 		roomOSI09MobHealth = health;
 		roomOSI09MobScore = tokens + health + levelTime;
 
@@ -1085,7 +1085,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 10) {
 		roomOSI010MobWon = true; 
 		roomOSI010MobTokens = (int)tokens;
-		roomOSI010MobTime =  (float)levelTime;
+		roomOSI010MobTime = levelTime;
 		roomOSI010MobHealth = health;
 		roomOSI010MobScore = tokens + health + levelTime;
 
@@ -1105,7 +1105,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 11) {
 		roomOSI011MobWon = true; 
 		roomOSI011MobTokens = (int)tokens;
-		roomOSI011MobTime =  (float)levelTime;
+		roomOSI011MobTime = levelTime;
 		roomOSI011MobHealth = health;
 		roomOSI011MobScore = tokens + health + levelTime;
 
@@ -1126,7 +1126,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 12) {
 		roomOSI012MobWon = true; 
 		roomOSI012MobTokens = (int)tokens;
-		roomOSI012MobTime =  (float)levelTime;
+		roomOSI012MobTime = levelTime;
 		roomOSI012MobHealth = health;
 		roomOSI012MobScore = tokens + health + levelTime;
 		
@@ -1148,7 +1148,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 13) {
 		roomOSI013MobWon = true; 
 		roomOSI013MobTokens = (int)tokens;
-		roomOSI013MobTime =  (float)levelTime;
+		roomOSI013MobTime = levelTime;
 		roomOSI013MobHealth = health;
 		roomOSI013MobScore = tokens + health + levelTime;
 		
@@ -1169,7 +1169,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 14) {
 		roomOSI014MobWon = true; 
 		roomOSI014MobTokens = (int)tokens;
-		roomOSI014MobTime =  (float)levelTime;
+		roomOSI014MobTime = levelTime;
 		roomOSI014MobHealth = health;
 		roomOSI014MobScore = tokens + health + levelTime;
 
@@ -1190,7 +1190,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 15) {
 		roomOSI015MobWon = true; 
 		roomOSI015MobTokens = (int)tokens;
-		roomOSI015MobTime =  (float)levelTime;
+		roomOSI015MobTime = levelTime;
 		roomOSI015MobHealth = health;
 		roomOSI015MobScore = tokens + health + levelTime;
 
@@ -1211,7 +1211,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 16) {
 		roomOSI016MobWon = true; 
 		roomOSI016MobTokens = (int)tokens;
-		roomOSI016MobTime =  (float)levelTime;
+		roomOSI016MobTime = levelTime;
 		roomOSI016MobHealth = health;
 		roomOSI016MobScore = tokens + health + levelTime;
 
@@ -1233,7 +1233,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 17) {
 		roomOSI017MobWon = true; 
 		roomOSI017MobTokens = (int)tokens;
-		roomOSI017MobTime =  (float)levelTime;
+		roomOSI017MobTime = levelTime;
 		roomOSI017MobHealth = health;
 		roomOSI017MobScore = tokens + health + levelTime;
 
@@ -1254,7 +1254,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 18) {
 		roomOSI018MobWon = true; 
 		roomOSI018MobTokens = (int)tokens;
-		roomOSI018MobTime =  (float)levelTime;
+		roomOSI018MobTime = levelTime;
 		roomOSI018MobHealth = health;
 		roomOSI018MobScore = tokens + health + levelTime;
 
@@ -1274,7 +1274,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 19) {
 		roomOSI019MobWon = true; 
 		roomOSI019MobTokens = (int)tokens;
-		roomOSI019MobTime =  (float)levelTime;
+		roomOSI019MobTime = levelTime;
 		roomOSI019MobHealth = health;
 		roomOSI019MobScore = tokens + health + levelTime;
 
@@ -1294,7 +1294,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 20) {
 		roomOSI020MobWon = true; 
 		roomOSI020MobTokens = (int)tokens;
-		roomOSI020MobTime =  (float)levelTime;
+		roomOSI020MobTime = levelTime;
 		roomOSI020MobHealth = health;
 		roomOSI020MobScore = tokens + health + levelTime;
 
@@ -1321,7 +1321,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		if (thisLevel == 1) {
 		roomOSI01MobWon = true; 
 		roomOSI01MobTokens = (int)tokens;
-		roomOSI01MobTime =  (float)levelTime;
+		roomOSI01MobTime = levelTime;
 		roomOSI01MobHealth = health;
 		roomOSI01MobScore = tokens + health + levelTime;
 
@@ -1345,7 +1345,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 2) {
 		roomOSI02MobWon = true; 
 		roomOSI02MobTokens = (int)tokens;
-		roomOSI02MobTime =  (float)levelTime;
+		roomOSI02MobTime = levelTime;
 		roomOSI02MobHealth = health;
 		roomOSI02MobScore = tokens + health + levelTime;
 
@@ -1365,7 +1365,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 3) {
 		roomOSI03MobWon = true; 
 		roomOSI03MobTokens = (int)tokens;
-		roomOSI03MobTime =  (float)levelTime;
+		roomOSI03MobTime = levelTime;
 		roomOSI03MobHealth = health;
 		roomOSI03MobScore = tokens + health + levelTime;
 
@@ -1386,7 +1386,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 4) {
 		roomOSI04MobWon = true; 
 		roomOSI04MobTokens = (int)tokens;
-		roomOSI04MobTime =  (float)levelTime;
+		roomOSI04MobTime = levelTime;
 		roomOSI04MobHealth = health;
 		roomOSI04MobScore = tokens + health + levelTime;
 
@@ -1406,7 +1406,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 5) {
 		roomOSI05MobWon = true; 
 		roomOSI05MobTokens = (int)tokens;
-		roomOSI05MobTime =  (float)levelTime;
+		roomOSI05MobTime = levelTime;
 		roomOSI05MobHealth = health;
 		roomOSI05MobScore = tokens + health + levelTime;
 
@@ -1427,7 +1427,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 6) {
 		roomOSI06MobWon = true; 
 		roomOSI06MobTokens = (int)tokens;
-		roomOSI06MobTime =  (float)levelTime;
+		roomOSI06MobTime = levelTime;
 		roomOSI06MobHealth = health;
 		roomOSI06MobScore = tokens + health + levelTime;
 
@@ -1447,7 +1447,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 7) {
 		roomOSI07MobWon = true; 
 		roomOSI07MobTokens = (int)tokens;
-		roomOSI07MobTime =  (float)levelTime;
+		roomOSI07MobTime = levelTime;
 		roomOSI07MobHealth = health;
 		roomOSI07MobScore = tokens + health + levelTime;
 
@@ -1468,7 +1468,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 8) {
 		roomOSI08MobWon = true; 
 		roomOSI08MobTokens = (int)tokens;
-		roomOSI08MobTime =  (float)levelTime;
+		roomOSI08MobTime = levelTime;
 		roomOSI08MobHealth = health;
 		roomOSI08MobScore = tokens + health + levelTime;
 
@@ -1489,7 +1489,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 9) {
 		roomOSI09MobWon = true; 
 		roomOSI09MobTokens = (int)tokens;
-		roomOSI09MobTime =  (float)levelTime;
+		roomOSI09MobTime = levelTime;
 		roomOSI09MobHealth = health;
 		roomOSI09MobScore = tokens + health + levelTime;
 
@@ -1509,7 +1509,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 10) {
 		roomOSI010MobWon = true; 
 		roomOSI010MobTokens = (int)tokens;
-		roomOSI010MobTime =  (float)levelTime;
+		roomOSI010MobTime = levelTime;
 		roomOSI010MobHealth = health;
 		roomOSI010MobScore = tokens + health + levelTime;
 
@@ -1529,7 +1529,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 11) {
 		roomOSI011MobWon = true; 
 		roomOSI011MobTokens = (int)tokens;
-		roomOSI011MobTime =  (float)levelTime;
+		roomOSI011MobTime = levelTime;
 		roomOSI011MobHealth = health;
 		roomOSI011MobScore = tokens + health + levelTime;
 
@@ -1549,7 +1549,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 12) {
 		roomOSI012MobWon = true; 
 		roomOSI012MobTokens = (int)tokens;
-		roomOSI012MobTime =  (float)levelTime;
+		roomOSI012MobTime = levelTime;
 		roomOSI012MobHealth = health;
 		roomOSI012MobScore = tokens + health + levelTime;
 		
@@ -1571,7 +1571,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 13) {
 		roomOSI013MobWon = true; 
 		roomOSI013MobTokens = (int)tokens;
-		roomOSI013MobTime =  (float)levelTime;
+		roomOSI013MobTime = levelTime;
 		roomOSI013MobHealth = health;
 		roomOSI013MobScore = tokens + health + levelTime;
 		
@@ -1592,7 +1592,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 14) {
 		roomOSI014MobWon = true; 
 		roomOSI014MobTokens = (int)tokens;
-		roomOSI014MobTime =  (float)levelTime;
+		roomOSI014MobTime = levelTime;
 		roomOSI014MobHealth = health;
 		roomOSI014MobScore = tokens + health + levelTime;
 
@@ -1613,7 +1613,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 15) {
 		roomOSI015MobWon = true; 
 		roomOSI015MobTokens = (int)tokens;
-		roomOSI015MobTime =  (float)levelTime;
+		roomOSI015MobTime = levelTime;
 		roomOSI015MobHealth = health;
 		roomOSI015MobScore = tokens + health + levelTime;
 
@@ -1634,7 +1634,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 16) {
 		roomOSI016MobWon = true; 
 		roomOSI016MobTokens = (int)tokens;
-		roomOSI016MobTime =  (float)levelTime;
+		roomOSI016MobTime = levelTime;
 		roomOSI016MobHealth = health;
 		roomOSI016MobScore = tokens + health + levelTime;
 
@@ -1655,7 +1655,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 17) {
 		roomOSI017MobWon = true; 
 		roomOSI017MobTokens = (int)tokens;
-		roomOSI017MobTime =  (float)levelTime;
+		roomOSI017MobTime = levelTime;
 		roomOSI017MobHealth = health;
 		roomOSI017MobScore = tokens + health + levelTime;
 
@@ -1676,7 +1676,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 18) {
 		roomOSI018MobWon = true; 
 		roomOSI018MobTokens = (int)tokens;
-		roomOSI018MobTime =  (float)levelTime;
+		roomOSI018MobTime = levelTime;
 		roomOSI018MobHealth = health;
 		roomOSI018MobScore = tokens + health + levelTime;
 
@@ -1696,7 +1696,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 19) {
 		roomOSI019MobWon = true; 
 		roomOSI019MobTokens = (int)tokens;
-		roomOSI019MobTime =  (float)levelTime;
+		roomOSI019MobTime = levelTime;
 		roomOSI019MobHealth = health;
 		roomOSI019MobScore = tokens + health + levelTime;
 
@@ -1716,7 +1716,7 @@ public virtual void ExitedLevel(float tokens, float health, float levelTime, int
 		else if (thisLevel == 20) {
 		roomOSI020MobWon = true; 
 		roomOSI020MobTokens = (int)tokens;
-		roomOSI020MobTime =  (float)levelTime;
+		roomOSI020MobTime = levelTime;
 		roomOSI020MobHealth = health;
 		roomOSI020MobScore = tokens + health + levelTime;
 

@@ -244,7 +244,7 @@ public class WinLevel_40levelbackup : MonoBehaviour
     /// the playing track survive each LoadLevel call.
     /// </summary>
     public virtual void Awake() {
-        DontDestroyOnLoad(((Component)(this)).transform.gameObject);
+        DontDestroyOnLoad(transform.gameObject);
         DontDestroyOnLoad(musicObject);
     }
 
@@ -352,19 +352,19 @@ public class WinLevel_40levelbackup : MonoBehaviour
             // The score adds the float tokens, so the stored token count can be lower than the
             // part it added. Example: tokens 3.7, health 50, levelTime 20 gives a score of 73.7
             // while roomOSI01MobTokens holds 3.
-            roomOSI01MobScore = ((float)tokens + health + levelTime);
+            roomOSI01MobScore = tokens + health + levelTime;
             // On the first completion the stored best is seeded with this score, so the check
             // below finds them equal and highScore stays false. Only a later run that beats the
             // stored value raises the flag.
             if (!(PlayerPrefs.HasKey("Level1Score"))) {
-                PlayerPrefs.SetFloat("Level1Score", (float)(roomOSI01MobScore));
+                PlayerPrefs.SetFloat("Level1Score", roomOSI01MobScore);
             }
             // A strictly higher score replaces the stored best; an equal or lower one leaves it.
             // Example: stored 80, new 73.7 keeps 80; new 90 writes 90.
-            if (!((float)(roomOSI01MobScore) <= PlayerPrefs.GetFloat("Level1Score"))) {;PlayerPrefs.SetFloat("Level1Score", (float)(roomOSI01MobScore));
+            if (!(roomOSI01MobScore <= PlayerPrefs.GetFloat("Level1Score"))) {;PlayerPrefs.SetFloat("Level1Score", roomOSI01MobScore);
                 // A new best that is zero or negative is still saved, but it does not raise
                 // highScore.
-                if (!((float)(roomOSI01MobScore) <= 0)) {
+                if (!(roomOSI01MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -377,12 +377,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI02MobTokens = ((int)(tokens));
             roomOSI02MobTime = levelTime;
             roomOSI02MobHealth = health;
-            roomOSI02MobScore = ((float)tokens + health + levelTime);
+            roomOSI02MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level2Score"))) {
-                PlayerPrefs.SetFloat("Level2Score", (float)(roomOSI02MobScore));
+                PlayerPrefs.SetFloat("Level2Score", roomOSI02MobScore);
             }
-            if (!((float)(roomOSI02MobScore) <= PlayerPrefs.GetFloat("Level2Score"))) {;PlayerPrefs.SetFloat("Level2Score", (float)(roomOSI02MobScore));
-                if (!((float)(roomOSI02MobScore) <= 0)) {
+            if (!(roomOSI02MobScore <= PlayerPrefs.GetFloat("Level2Score"))) {;PlayerPrefs.SetFloat("Level2Score", roomOSI02MobScore);
+                if (!(roomOSI02MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -393,12 +393,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI03MobTokens = ((int)(tokens));
             roomOSI03MobTime = levelTime;
             roomOSI03MobHealth = health;
-            roomOSI03MobScore = ((float)tokens + health + levelTime);
+            roomOSI03MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level3Score"))) {
-                PlayerPrefs.SetFloat("Level3Score", (float)(roomOSI03MobScore));
+                PlayerPrefs.SetFloat("Level3Score", roomOSI03MobScore);
             }
-            if (!((float)(roomOSI03MobScore) <= PlayerPrefs.GetFloat("Level3Score"))) {;PlayerPrefs.SetFloat("Level3Score", (float)(roomOSI03MobScore));
-                if (!((float)(roomOSI03MobScore) <= 0)) {
+            if (!(roomOSI03MobScore <= PlayerPrefs.GetFloat("Level3Score"))) {;PlayerPrefs.SetFloat("Level3Score", roomOSI03MobScore);
+                if (!(roomOSI03MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -409,12 +409,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI04MobTokens = ((int)(tokens));
             roomOSI04MobTime = levelTime;
             roomOSI04MobHealth = health;
-            roomOSI04MobScore = ((float)tokens + health + levelTime);
+            roomOSI04MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level4Score"))) {
-                PlayerPrefs.SetFloat("Level4Score", (float)(roomOSI04MobScore));
+                PlayerPrefs.SetFloat("Level4Score", roomOSI04MobScore);
             }
-            if (!((float)(roomOSI04MobScore) <= PlayerPrefs.GetFloat("Level4Score"))) {;PlayerPrefs.SetFloat("Level4Score", (float)(roomOSI04MobScore));
-                if (!((float)(roomOSI04MobScore) <= 0)) {
+            if (!(roomOSI04MobScore <= PlayerPrefs.GetFloat("Level4Score"))) {;PlayerPrefs.SetFloat("Level4Score", roomOSI04MobScore);
+                if (!(roomOSI04MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -425,12 +425,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI05MobTokens = ((int)(tokens));
             roomOSI05MobTime = levelTime;
             roomOSI05MobHealth = health;
-            roomOSI05MobScore = ((float)tokens + health + levelTime);
+            roomOSI05MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level5Score"))) {
-                PlayerPrefs.SetFloat("Level5Score", (float)(roomOSI05MobScore));
+                PlayerPrefs.SetFloat("Level5Score", roomOSI05MobScore);
             }
-            if (!((float)(roomOSI05MobScore) <= PlayerPrefs.GetFloat("Level5Score"))) {;PlayerPrefs.SetFloat("Level5Score", (float)(roomOSI05MobScore));
-                if (!((float)(roomOSI05MobScore) <= 0)) {
+            if (!(roomOSI05MobScore <= PlayerPrefs.GetFloat("Level5Score"))) {;PlayerPrefs.SetFloat("Level5Score", roomOSI05MobScore);
+                if (!(roomOSI05MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -441,12 +441,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI06MobTokens = ((int)(tokens));
             roomOSI06MobTime = levelTime;
             roomOSI06MobHealth = health;
-            roomOSI06MobScore = ((float)tokens + health + levelTime);
+            roomOSI06MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level6Score"))) {
-                PlayerPrefs.SetFloat("Level6Score", (float)(roomOSI06MobScore));
+                PlayerPrefs.SetFloat("Level6Score", roomOSI06MobScore);
             }
-            if (!((float)(roomOSI06MobScore) <= PlayerPrefs.GetFloat("Level6Score"))) {;PlayerPrefs.SetFloat("Level6Score", (float)(roomOSI06MobScore));
-                if (!((float)(roomOSI06MobScore) <= 0)) {
+            if (!(roomOSI06MobScore <= PlayerPrefs.GetFloat("Level6Score"))) {;PlayerPrefs.SetFloat("Level6Score", roomOSI06MobScore);
+                if (!(roomOSI06MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -457,12 +457,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI07MobTokens = ((int)(tokens));
             roomOSI07MobTime = levelTime;
             roomOSI07MobHealth = health;
-            roomOSI07MobScore = ((float)tokens + health + levelTime);
+            roomOSI07MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level7Score"))) {
-                PlayerPrefs.SetFloat("Level7Score", (float)(roomOSI07MobScore));
+                PlayerPrefs.SetFloat("Level7Score", roomOSI07MobScore);
             }
-            if (!((float)(roomOSI07MobScore) <= PlayerPrefs.GetFloat("Level7Score"))) {;PlayerPrefs.SetFloat("Level7Score", (float)(roomOSI07MobScore));
-                if (!((float)(roomOSI07MobScore) <= 0)) {
+            if (!(roomOSI07MobScore <= PlayerPrefs.GetFloat("Level7Score"))) {;PlayerPrefs.SetFloat("Level7Score", roomOSI07MobScore);
+                if (!(roomOSI07MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -473,12 +473,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI08MobTokens = ((int)(tokens));
             roomOSI08MobTime = levelTime;
             roomOSI08MobHealth = health;
-            roomOSI08MobScore = ((float)tokens + health + levelTime);
+            roomOSI08MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level8Score"))) {
-                PlayerPrefs.SetFloat("Level8Score", (float)(roomOSI08MobScore));
+                PlayerPrefs.SetFloat("Level8Score", roomOSI08MobScore);
             }
-            if (!((float)(roomOSI08MobScore) <= PlayerPrefs.GetFloat("Level8Score"))) {;PlayerPrefs.SetFloat("Level8Score", (float)(roomOSI08MobScore));
-                if (!((float)(roomOSI08MobScore) <= 0)) {
+            if (!(roomOSI08MobScore <= PlayerPrefs.GetFloat("Level8Score"))) {;PlayerPrefs.SetFloat("Level8Score", roomOSI08MobScore);
+                if (!(roomOSI08MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -489,12 +489,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI09MobTokens = ((int)(tokens));
             roomOSI09MobTime = levelTime;
             roomOSI09MobHealth = health;
-            roomOSI09MobScore = ((float)tokens + health + levelTime);
+            roomOSI09MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level9Score"))) {
-                PlayerPrefs.SetFloat("Level9Score", (float)(roomOSI09MobScore));
+                PlayerPrefs.SetFloat("Level9Score", roomOSI09MobScore);
             }
-            if (!((float)(roomOSI09MobScore) <= PlayerPrefs.GetFloat("Level9Score"))) {;PlayerPrefs.SetFloat("Level9Score", (float)(roomOSI09MobScore));
-                if (!((float)(roomOSI09MobScore) <= 0)) {
+            if (!(roomOSI09MobScore <= PlayerPrefs.GetFloat("Level9Score"))) {;PlayerPrefs.SetFloat("Level9Score", roomOSI09MobScore);
+                if (!(roomOSI09MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -505,12 +505,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI010MobTokens = ((int)(tokens));
             roomOSI010MobTime = levelTime;
             roomOSI010MobHealth = health;
-            roomOSI010MobScore = ((float)tokens + health + levelTime);
+            roomOSI010MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level10Score"))) {
-                PlayerPrefs.SetFloat("Level10Score", (float)(roomOSI010MobScore));
+                PlayerPrefs.SetFloat("Level10Score", roomOSI010MobScore);
             }
-            if (!((float)(roomOSI010MobScore) <= PlayerPrefs.GetFloat("Level10Score"))) {;PlayerPrefs.SetFloat("Level10Score", (float)(roomOSI010MobScore));
-                if (!((float)(roomOSI010MobScore) <= 0)) {
+            if (!(roomOSI010MobScore <= PlayerPrefs.GetFloat("Level10Score"))) {;PlayerPrefs.SetFloat("Level10Score", roomOSI010MobScore);
+                if (!(roomOSI010MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -521,12 +521,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI011MobTokens = ((int)(tokens));
             roomOSI011MobTime = levelTime;
             roomOSI011MobHealth = health;
-            roomOSI011MobScore = ((float)tokens + health + levelTime);
+            roomOSI011MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level11Score"))) {
-                PlayerPrefs.SetFloat("Level11Score", (float)(roomOSI011MobScore));
+                PlayerPrefs.SetFloat("Level11Score", roomOSI011MobScore);
             }
-            if (!((float)(roomOSI011MobScore) <= PlayerPrefs.GetFloat("Level11Score"))) {;PlayerPrefs.SetFloat("Level11Score", (float)(roomOSI011MobScore));
-                if (!((float)(roomOSI011MobScore) <= 0)) {
+            if (!(roomOSI011MobScore <= PlayerPrefs.GetFloat("Level11Score"))) {;PlayerPrefs.SetFloat("Level11Score", roomOSI011MobScore);
+                if (!(roomOSI011MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -537,12 +537,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI012MobTokens = ((int)(tokens));
             roomOSI012MobTime = levelTime;
             roomOSI012MobHealth = health;
-            roomOSI012MobScore = ((float)tokens + health + levelTime);
+            roomOSI012MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level12Score"))) {
-                PlayerPrefs.SetFloat("Level12Score", (float)(roomOSI012MobScore));
+                PlayerPrefs.SetFloat("Level12Score", roomOSI012MobScore);
             }
-            if (!((float)(roomOSI012MobScore) <= PlayerPrefs.GetFloat("Level12Score"))) {;PlayerPrefs.SetFloat("Level12Score", (float)(roomOSI012MobScore));
-                if (!((float)(roomOSI012MobScore) <= 0)) {
+            if (!(roomOSI012MobScore <= PlayerPrefs.GetFloat("Level12Score"))) {;PlayerPrefs.SetFloat("Level12Score", roomOSI012MobScore);
+                if (!(roomOSI012MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -553,12 +553,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI013MobTokens = ((int)(tokens));
             roomOSI013MobTime = levelTime;
             roomOSI013MobHealth = health;
-            roomOSI013MobScore = ((float)tokens + health + levelTime);
+            roomOSI013MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level13Score"))) {
-                PlayerPrefs.SetFloat("Level13Score", (float)(roomOSI013MobScore));
+                PlayerPrefs.SetFloat("Level13Score", roomOSI013MobScore);
             }
-            if (!((float)(roomOSI013MobScore) <= PlayerPrefs.GetFloat("Level13Score"))) {;PlayerPrefs.SetFloat("Level13Score", (float)(roomOSI013MobScore));
-                if (!((float)(roomOSI013MobScore) <= 0)) {
+            if (!(roomOSI013MobScore <= PlayerPrefs.GetFloat("Level13Score"))) {;PlayerPrefs.SetFloat("Level13Score", roomOSI013MobScore);
+                if (!(roomOSI013MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -569,12 +569,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI014MobTokens = ((int)(tokens));
             roomOSI014MobTime = levelTime;
             roomOSI014MobHealth = health;
-            roomOSI014MobScore = ((float)tokens + health + levelTime);
+            roomOSI014MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level14Score"))) {
-                PlayerPrefs.SetFloat("Level14Score", (float)(roomOSI014MobScore));
+                PlayerPrefs.SetFloat("Level14Score", roomOSI014MobScore);
             }
-            if (!((float)(roomOSI014MobScore) <= PlayerPrefs.GetFloat("Level14Score"))) {;PlayerPrefs.SetFloat("Level14Score", (float)(roomOSI014MobScore));
-                if (!((float)(roomOSI014MobScore) <= 0)) {
+            if (!(roomOSI014MobScore <= PlayerPrefs.GetFloat("Level14Score"))) {;PlayerPrefs.SetFloat("Level14Score", roomOSI014MobScore);
+                if (!(roomOSI014MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -585,12 +585,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI015MobTokens = ((int)(tokens));
             roomOSI015MobTime = levelTime;
             roomOSI015MobHealth = health;
-            roomOSI015MobScore = ((float)tokens + health + levelTime);
+            roomOSI015MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level15Score"))) {
-                PlayerPrefs.SetFloat("Level15Score", (float)(roomOSI015MobScore));
+                PlayerPrefs.SetFloat("Level15Score", roomOSI015MobScore);
             }
-            if (!((float)(roomOSI015MobScore) <= PlayerPrefs.GetFloat("Level15Score"))) {;PlayerPrefs.SetFloat("Level15Score", (float)(roomOSI015MobScore));
-                if (!((float)(roomOSI015MobScore) <= 0)) {
+            if (!(roomOSI015MobScore <= PlayerPrefs.GetFloat("Level15Score"))) {;PlayerPrefs.SetFloat("Level15Score", roomOSI015MobScore);
+                if (!(roomOSI015MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -601,12 +601,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI016MobTokens = ((int)(tokens));
             roomOSI016MobTime = levelTime;
             roomOSI016MobHealth = health;
-            roomOSI016MobScore = ((float)tokens + health + levelTime);
+            roomOSI016MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level16Score"))) {
-                PlayerPrefs.SetFloat("Level16Score", (float)(roomOSI016MobScore));
+                PlayerPrefs.SetFloat("Level16Score", roomOSI016MobScore);
             }
-            if (!((float)(roomOSI016MobScore) <= PlayerPrefs.GetFloat("Level16Score"))) {;PlayerPrefs.SetFloat("Level16Score", (float)(roomOSI016MobScore));
-                if (!((float)(roomOSI016MobScore) <= 0)) {
+            if (!(roomOSI016MobScore <= PlayerPrefs.GetFloat("Level16Score"))) {;PlayerPrefs.SetFloat("Level16Score", roomOSI016MobScore);
+                if (!(roomOSI016MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -617,12 +617,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI017MobTokens = ((int)(tokens));
             roomOSI017MobTime = levelTime;
             roomOSI017MobHealth = health;
-            roomOSI017MobScore = ((float)tokens + health + levelTime);
+            roomOSI017MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level17Score"))) {
-                PlayerPrefs.SetFloat("Level17Score", (float)(roomOSI017MobScore));
+                PlayerPrefs.SetFloat("Level17Score", roomOSI017MobScore);
             }
-            if (!((float)(roomOSI017MobScore) <= PlayerPrefs.GetFloat("Level17Score"))) {;PlayerPrefs.SetFloat("Level17Score", (float)(roomOSI017MobScore));
-                if (!((float)(roomOSI017MobScore) <= 0)) {
+            if (!(roomOSI017MobScore <= PlayerPrefs.GetFloat("Level17Score"))) {;PlayerPrefs.SetFloat("Level17Score", roomOSI017MobScore);
+                if (!(roomOSI017MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -633,12 +633,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI018MobTokens = ((int)(tokens));
             roomOSI018MobTime = levelTime;
             roomOSI018MobHealth = health;
-            roomOSI018MobScore = ((float)tokens + health + levelTime);
+            roomOSI018MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level18Score"))) {
-                PlayerPrefs.SetFloat("Level18Score", (float)(roomOSI018MobScore));
+                PlayerPrefs.SetFloat("Level18Score", roomOSI018MobScore);
             }
-            if (!((float)(roomOSI018MobScore) <= PlayerPrefs.GetFloat("Level18Score"))) {;PlayerPrefs.SetFloat("Level18Score", (float)(roomOSI018MobScore));
-                if (!((float)(roomOSI018MobScore) <= 0)) {
+            if (!(roomOSI018MobScore <= PlayerPrefs.GetFloat("Level18Score"))) {;PlayerPrefs.SetFloat("Level18Score", roomOSI018MobScore);
+                if (!(roomOSI018MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -649,12 +649,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI019MobTokens = ((int)(tokens));
             roomOSI019MobTime = levelTime;
             roomOSI019MobHealth = health;
-            roomOSI019MobScore = ((float)tokens + health + levelTime);
+            roomOSI019MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level19Score"))) {
-                PlayerPrefs.SetFloat("Level19Score", (float)(roomOSI019MobScore));
+                PlayerPrefs.SetFloat("Level19Score", roomOSI019MobScore);
             }
-            if (!((float)(roomOSI019MobScore) <= PlayerPrefs.GetFloat("Level19Score"))) {;PlayerPrefs.SetFloat("Level19Score", (float)(roomOSI019MobScore));
-                if (!((float)(roomOSI019MobScore) <= 0)) {
+            if (!(roomOSI019MobScore <= PlayerPrefs.GetFloat("Level19Score"))) {;PlayerPrefs.SetFloat("Level19Score", roomOSI019MobScore);
+                if (!(roomOSI019MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -665,12 +665,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI020MobTokens = ((int)(tokens));
             roomOSI020MobTime = levelTime;
             roomOSI020MobHealth = health;
-            roomOSI020MobScore = ((float)tokens + health + levelTime);
+            roomOSI020MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level20Score"))) {
-                PlayerPrefs.SetFloat("Level20Score", (float)(roomOSI020MobScore));
+                PlayerPrefs.SetFloat("Level20Score", roomOSI020MobScore);
             }
-            if (!((float)(roomOSI020MobScore) <= PlayerPrefs.GetFloat("Level20Score"))) {;PlayerPrefs.SetFloat("Level20Score", (float)(roomOSI020MobScore));
-                if (!((float)(roomOSI020MobScore) <= 0)) {
+            if (!(roomOSI020MobScore <= PlayerPrefs.GetFloat("Level20Score"))) {;PlayerPrefs.SetFloat("Level20Score", roomOSI020MobScore);
+                if (!(roomOSI020MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -681,12 +681,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI021MobTokens = ((int)(tokens));
             roomOSI021MobTime = levelTime;
             roomOSI021MobHealth = health;
-            roomOSI021MobScore = ((float)tokens + health + levelTime);
+            roomOSI021MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level21Score"))) {
-                PlayerPrefs.SetFloat("Level21Score", (float)(roomOSI021MobScore));
+                PlayerPrefs.SetFloat("Level21Score", roomOSI021MobScore);
             }
-            if (!((float)(roomOSI021MobScore) <= PlayerPrefs.GetFloat("Level21Score"))) {;PlayerPrefs.SetFloat("Level21Score", (float)(roomOSI021MobScore));
-                if (!((float)(roomOSI021MobScore) <= 0)) {
+            if (!(roomOSI021MobScore <= PlayerPrefs.GetFloat("Level21Score"))) {;PlayerPrefs.SetFloat("Level21Score", roomOSI021MobScore);
+                if (!(roomOSI021MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -697,12 +697,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI022MobTokens = ((int)(tokens));
             roomOSI022MobTime = levelTime;
             roomOSI022MobHealth = health;
-            roomOSI022MobScore = ((float)tokens + health + levelTime);
+            roomOSI022MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level22Score"))) {
-                PlayerPrefs.SetFloat("Level22Score", (float)(roomOSI022MobScore));
+                PlayerPrefs.SetFloat("Level22Score", roomOSI022MobScore);
             }
-            if (!((float)(roomOSI022MobScore) <= PlayerPrefs.GetFloat("Level22Score"))) {;PlayerPrefs.SetFloat("Level22Score", (float)(roomOSI022MobScore));
-                if (!((float)(roomOSI022MobScore) <= 0)) {
+            if (!(roomOSI022MobScore <= PlayerPrefs.GetFloat("Level22Score"))) {;PlayerPrefs.SetFloat("Level22Score", roomOSI022MobScore);
+                if (!(roomOSI022MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -713,12 +713,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI023MobTokens = ((int)(tokens));
             roomOSI023MobTime = levelTime;
             roomOSI023MobHealth = health;
-            roomOSI023MobScore = ((float)tokens + health + levelTime);
+            roomOSI023MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level23Score"))) {
-                PlayerPrefs.SetFloat("Level23Score", (float)(roomOSI023MobScore));
+                PlayerPrefs.SetFloat("Level23Score", roomOSI023MobScore);
             }
-            if (!((float)(roomOSI023MobScore) <= PlayerPrefs.GetFloat("Level23Score"))) {;PlayerPrefs.SetFloat("Level23Score", (float)(roomOSI023MobScore));
-                if (!((float)(roomOSI023MobScore) <= 0)) {
+            if (!(roomOSI023MobScore <= PlayerPrefs.GetFloat("Level23Score"))) {;PlayerPrefs.SetFloat("Level23Score", roomOSI023MobScore);
+                if (!(roomOSI023MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -729,12 +729,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI024MobTokens = ((int)(tokens));
             roomOSI024MobTime = levelTime;
             roomOSI024MobHealth = health;
-            roomOSI024MobScore = ((float)tokens + health + levelTime);
+            roomOSI024MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level24Score"))) {
-                PlayerPrefs.SetFloat("Level24Score", (float)(roomOSI024MobScore));
+                PlayerPrefs.SetFloat("Level24Score", roomOSI024MobScore);
             }
-            if (!((float)(roomOSI024MobScore) <= PlayerPrefs.GetFloat("Level24Score"))) {;PlayerPrefs.SetFloat("Level24Score", (float)(roomOSI024MobScore));
-                if (!((float)(roomOSI024MobScore) <= 0)) {
+            if (!(roomOSI024MobScore <= PlayerPrefs.GetFloat("Level24Score"))) {;PlayerPrefs.SetFloat("Level24Score", roomOSI024MobScore);
+                if (!(roomOSI024MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -745,12 +745,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI025MobTokens = ((int)(tokens));
             roomOSI025MobTime = levelTime;
             roomOSI025MobHealth = health;
-            roomOSI025MobScore = ((float)tokens + health + levelTime);
+            roomOSI025MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level25Score"))) {
-                PlayerPrefs.SetFloat("Level25Score", (float)(roomOSI025MobScore));
+                PlayerPrefs.SetFloat("Level25Score", roomOSI025MobScore);
             }
-            if (!((float)(roomOSI025MobScore) <= PlayerPrefs.GetFloat("Level25Score"))) {;PlayerPrefs.SetFloat("Level25Score", (float)(roomOSI025MobScore));
-                if (!((float)(roomOSI025MobScore) <= 0)) {
+            if (!(roomOSI025MobScore <= PlayerPrefs.GetFloat("Level25Score"))) {;PlayerPrefs.SetFloat("Level25Score", roomOSI025MobScore);
+                if (!(roomOSI025MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -761,12 +761,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI026MobTokens = ((int)(tokens));
             roomOSI026MobTime = levelTime;
             roomOSI026MobHealth = health;
-            roomOSI026MobScore = ((float)tokens + health + levelTime);
+            roomOSI026MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level26Score"))) {
-                PlayerPrefs.SetFloat("Level26Score", (float)(roomOSI026MobScore));
+                PlayerPrefs.SetFloat("Level26Score", roomOSI026MobScore);
             }
-            if (!((float)(roomOSI026MobScore) <= PlayerPrefs.GetFloat("Level26Score"))) {;PlayerPrefs.SetFloat("Level26Score", (float)(roomOSI026MobScore));
-                if (!((float)(roomOSI026MobScore) <= 0)) {
+            if (!(roomOSI026MobScore <= PlayerPrefs.GetFloat("Level26Score"))) {;PlayerPrefs.SetFloat("Level26Score", roomOSI026MobScore);
+                if (!(roomOSI026MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -777,12 +777,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI027MobTokens = ((int)(tokens));
             roomOSI027MobTime = levelTime;
             roomOSI027MobHealth = health;
-            roomOSI027MobScore = ((float)tokens + health + levelTime);
+            roomOSI027MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level27Score"))) {
-                PlayerPrefs.SetFloat("Level27Score", (float)(roomOSI027MobScore));
+                PlayerPrefs.SetFloat("Level27Score", roomOSI027MobScore);
             }
-            if (!((float)(roomOSI027MobScore) <= PlayerPrefs.GetFloat("Level27Score"))) {;PlayerPrefs.SetFloat("Level27Score", (float)(roomOSI027MobScore));
-                if (!((float)(roomOSI027MobScore) <= 0)) {
+            if (!(roomOSI027MobScore <= PlayerPrefs.GetFloat("Level27Score"))) {;PlayerPrefs.SetFloat("Level27Score", roomOSI027MobScore);
+                if (!(roomOSI027MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -793,12 +793,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI028MobTokens = ((int)(tokens));
             roomOSI028MobTime = levelTime;
             roomOSI028MobHealth = health;
-            roomOSI028MobScore = ((float)tokens + health + levelTime);
+            roomOSI028MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level28Score"))) {
-                PlayerPrefs.SetFloat("Level28Score", (float)(roomOSI028MobScore));
+                PlayerPrefs.SetFloat("Level28Score", roomOSI028MobScore);
             }
-            if (!((float)(roomOSI028MobScore) <= PlayerPrefs.GetFloat("Level28Score"))) {;PlayerPrefs.SetFloat("Level28Score", (float)(roomOSI028MobScore));
-                if (!((float)(roomOSI028MobScore) <= 0)) {
+            if (!(roomOSI028MobScore <= PlayerPrefs.GetFloat("Level28Score"))) {;PlayerPrefs.SetFloat("Level28Score", roomOSI028MobScore);
+                if (!(roomOSI028MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -809,12 +809,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI029MobTokens = ((int)(tokens));
             roomOSI029MobTime = levelTime;
             roomOSI029MobHealth = health;
-            roomOSI029MobScore = ((float)tokens + health + levelTime);
+            roomOSI029MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level29Score"))) {
-                PlayerPrefs.SetFloat("Level29Score", (float)(roomOSI029MobScore));
+                PlayerPrefs.SetFloat("Level29Score", roomOSI029MobScore);
             }
-            if (!((float)(roomOSI029MobScore) <= PlayerPrefs.GetFloat("Level29Score"))) {;PlayerPrefs.SetFloat("Level29Score", (float)(roomOSI029MobScore));
-                if (!((float)(roomOSI029MobScore) <= 0)) {
+            if (!(roomOSI029MobScore <= PlayerPrefs.GetFloat("Level29Score"))) {;PlayerPrefs.SetFloat("Level29Score", roomOSI029MobScore);
+                if (!(roomOSI029MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -825,12 +825,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI030MobTokens = ((int)(tokens));
             roomOSI030MobTime = levelTime;
             roomOSI030MobHealth = health;
-            roomOSI030MobScore = ((float)tokens + health + levelTime);
+            roomOSI030MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level30Score"))) {
-                PlayerPrefs.SetFloat("Level30Score", (float)(roomOSI030MobScore));
+                PlayerPrefs.SetFloat("Level30Score", roomOSI030MobScore);
             }
-            if (!((float)(roomOSI030MobScore) <= PlayerPrefs.GetFloat("Level30Score"))) {;PlayerPrefs.SetFloat("Level30Score", (float)(roomOSI030MobScore));
-                if (!((float)(roomOSI030MobScore) <= 0)) {
+            if (!(roomOSI030MobScore <= PlayerPrefs.GetFloat("Level30Score"))) {;PlayerPrefs.SetFloat("Level30Score", roomOSI030MobScore);
+                if (!(roomOSI030MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -841,12 +841,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI031MobTokens = ((int)(tokens));
             roomOSI031MobTime = levelTime;
             roomOSI031MobHealth = health;
-            roomOSI031MobScore = ((float)tokens + health + levelTime);
+            roomOSI031MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level31Score"))) {
-                PlayerPrefs.SetFloat("Level31Score", (float)(roomOSI031MobScore));
+                PlayerPrefs.SetFloat("Level31Score", roomOSI031MobScore);
             }
-            if (!((float)(roomOSI031MobScore) <= PlayerPrefs.GetFloat("Level31Score"))) {;PlayerPrefs.SetFloat("Level31Score", (float)(roomOSI031MobScore));
-                if (!((float)(roomOSI031MobScore) <= 0)) {
+            if (!(roomOSI031MobScore <= PlayerPrefs.GetFloat("Level31Score"))) {;PlayerPrefs.SetFloat("Level31Score", roomOSI031MobScore);
+                if (!(roomOSI031MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -857,12 +857,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI032MobTokens = ((int)(tokens));
             roomOSI032MobTime = levelTime;
             roomOSI032MobHealth = health;
-            roomOSI032MobScore = ((float)tokens + health + levelTime);
+            roomOSI032MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level32Score"))) {
-                PlayerPrefs.SetFloat("Level32Score", (float)(roomOSI032MobScore));
+                PlayerPrefs.SetFloat("Level32Score", roomOSI032MobScore);
             }
-            if (!((float)(roomOSI032MobScore) <= PlayerPrefs.GetFloat("Level32Score"))) {;PlayerPrefs.SetFloat("Level32Score", (float)(roomOSI032MobScore));
-                if (!((float)(roomOSI032MobScore) <= 0)) {
+            if (!(roomOSI032MobScore <= PlayerPrefs.GetFloat("Level32Score"))) {;PlayerPrefs.SetFloat("Level32Score", roomOSI032MobScore);
+                if (!(roomOSI032MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -873,12 +873,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI033MobTokens = ((int)(tokens));
             roomOSI033MobTime = levelTime;
             roomOSI033MobHealth = health;
-            roomOSI033MobScore = ((float)tokens + health + levelTime);
+            roomOSI033MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level33Score"))) {
-                PlayerPrefs.SetFloat("Level33Score", (float)(roomOSI033MobScore));
+                PlayerPrefs.SetFloat("Level33Score", roomOSI033MobScore);
             }
-            if (!((float)(roomOSI033MobScore) <= PlayerPrefs.GetFloat("Level33Score"))) {;PlayerPrefs.SetFloat("Level33Score", (float)(roomOSI033MobScore));
-                if (!((float)(roomOSI033MobScore) <= 0)) {
+            if (!(roomOSI033MobScore <= PlayerPrefs.GetFloat("Level33Score"))) {;PlayerPrefs.SetFloat("Level33Score", roomOSI033MobScore);
+                if (!(roomOSI033MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -889,12 +889,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI034MobTokens = ((int)(tokens));
             roomOSI034MobTime = levelTime;
             roomOSI034MobHealth = health;
-            roomOSI034MobScore = ((float)tokens + health + levelTime);
+            roomOSI034MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level34Score"))) {
-                PlayerPrefs.SetFloat("Level34Score", (float)(roomOSI034MobScore));
+                PlayerPrefs.SetFloat("Level34Score", roomOSI034MobScore);
             }
-            if (!((float)(roomOSI034MobScore) <= PlayerPrefs.GetFloat("Level34Score"))) {;PlayerPrefs.SetFloat("Level34Score", (float)(roomOSI034MobScore));
-                if (!((float)(roomOSI034MobScore) <= 0)) {
+            if (!(roomOSI034MobScore <= PlayerPrefs.GetFloat("Level34Score"))) {;PlayerPrefs.SetFloat("Level34Score", roomOSI034MobScore);
+                if (!(roomOSI034MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -905,12 +905,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI035MobTokens = ((int)(tokens));
             roomOSI035MobTime = levelTime;
             roomOSI035MobHealth = health;
-            roomOSI035MobScore = ((float)tokens + health + levelTime);
+            roomOSI035MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level35Score"))) {
-                PlayerPrefs.SetFloat("Level35Score", (float)(roomOSI035MobScore));
+                PlayerPrefs.SetFloat("Level35Score", roomOSI035MobScore);
             }
-            if (!((float)(roomOSI035MobScore) <= PlayerPrefs.GetFloat("Level35Score"))) {;PlayerPrefs.SetFloat("Level35Score", (float)(roomOSI035MobScore));
-                if (!((float)(roomOSI035MobScore) <= 0)) {
+            if (!(roomOSI035MobScore <= PlayerPrefs.GetFloat("Level35Score"))) {;PlayerPrefs.SetFloat("Level35Score", roomOSI035MobScore);
+                if (!(roomOSI035MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -921,12 +921,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI036MobTokens = ((int)(tokens));
             roomOSI036MobTime = levelTime;
             roomOSI036MobHealth = health;
-            roomOSI036MobScore = ((float)tokens + health + levelTime);
+            roomOSI036MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level36Score"))) {
-                PlayerPrefs.SetFloat("Level36Score", (float)(roomOSI036MobScore));
+                PlayerPrefs.SetFloat("Level36Score", roomOSI036MobScore);
             }
-            if (!((float)(roomOSI036MobScore) <= PlayerPrefs.GetFloat("Level36Score"))) {;PlayerPrefs.SetFloat("Level36Score", (float)(roomOSI036MobScore));
-                if (!((float)(roomOSI036MobScore) <= 0)) {
+            if (!(roomOSI036MobScore <= PlayerPrefs.GetFloat("Level36Score"))) {;PlayerPrefs.SetFloat("Level36Score", roomOSI036MobScore);
+                if (!(roomOSI036MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -937,12 +937,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI037MobTokens = ((int)(tokens));
             roomOSI037MobTime = levelTime;
             roomOSI037MobHealth = health;
-            roomOSI037MobScore = ((float)tokens + health + levelTime);
+            roomOSI037MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level37Score"))) {
-                PlayerPrefs.SetFloat("Level37Score", (float)(roomOSI037MobScore));
+                PlayerPrefs.SetFloat("Level37Score", roomOSI037MobScore);
             }
-            if (!((float)(roomOSI037MobScore) <= PlayerPrefs.GetFloat("Level37Score"))) {;PlayerPrefs.SetFloat("Level37Score", (float)(roomOSI037MobScore));
-                if (!((float)(roomOSI037MobScore) <= 0)) {
+            if (!(roomOSI037MobScore <= PlayerPrefs.GetFloat("Level37Score"))) {;PlayerPrefs.SetFloat("Level37Score", roomOSI037MobScore);
+                if (!(roomOSI037MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -953,12 +953,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI038MobTokens = ((int)(tokens));
             roomOSI038MobTime = levelTime;
             roomOSI038MobHealth = health;
-            roomOSI038MobScore = ((float)tokens + health + levelTime);
+            roomOSI038MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level38Score"))) {
-                PlayerPrefs.SetFloat("Level38Score", (float)(roomOSI038MobScore));
+                PlayerPrefs.SetFloat("Level38Score", roomOSI038MobScore);
             }
-            if (!((float)(roomOSI038MobScore) <= PlayerPrefs.GetFloat("Level38Score"))) {;PlayerPrefs.SetFloat("Level38Score", (float)(roomOSI038MobScore));
-                if (!((float)(roomOSI038MobScore) <= 0)) {
+            if (!(roomOSI038MobScore <= PlayerPrefs.GetFloat("Level38Score"))) {;PlayerPrefs.SetFloat("Level38Score", roomOSI038MobScore);
+                if (!(roomOSI038MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -969,12 +969,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI039MobTokens = ((int)(tokens));
             roomOSI039MobTime = levelTime;
             roomOSI039MobHealth = health;
-            roomOSI039MobScore = ((float)tokens + health + levelTime);
+            roomOSI039MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level39Score"))) {
-                PlayerPrefs.SetFloat("Level39Score", (float)(roomOSI039MobScore));
+                PlayerPrefs.SetFloat("Level39Score", roomOSI039MobScore);
             }
-            if (!((float)(roomOSI039MobScore) <= PlayerPrefs.GetFloat("Level39Score"))) {;PlayerPrefs.SetFloat("Level39Score", (float)(roomOSI039MobScore));
-                if (!((float)(roomOSI039MobScore) <= 0)) {
+            if (!(roomOSI039MobScore <= PlayerPrefs.GetFloat("Level39Score"))) {;PlayerPrefs.SetFloat("Level39Score", roomOSI039MobScore);
+                if (!(roomOSI039MobScore <= 0)) {
                     highScore = true;
                 }
             }
@@ -985,12 +985,12 @@ public class WinLevel_40levelbackup : MonoBehaviour
             roomOSI040MobTokens = ((int)(tokens));
             roomOSI040MobTime = levelTime;
             roomOSI040MobHealth = health;
-            roomOSI040MobScore = ((float)tokens + health + levelTime);
+            roomOSI040MobScore = tokens + health + levelTime;
             if (!(PlayerPrefs.HasKey("Level40Score"))) {
-                PlayerPrefs.SetFloat("Level40Score", (float)(roomOSI040MobScore));
+                PlayerPrefs.SetFloat("Level40Score", roomOSI040MobScore);
             }
-            if (!((float)(roomOSI040MobScore) <= PlayerPrefs.GetFloat("Level40Score"))) {;PlayerPrefs.SetFloat("Level40Score", (float)(roomOSI040MobScore));
-                if (!((float)(roomOSI040MobScore) <= 0)) {
+            if (!(roomOSI040MobScore <= PlayerPrefs.GetFloat("Level40Score"))) {;PlayerPrefs.SetFloat("Level40Score", roomOSI040MobScore);
+                if (!(roomOSI040MobScore <= 0)) {
                     highScore = true;
                 }
             }
