@@ -216,13 +216,10 @@ public class FBHSController : MonoBehaviour
 		}
 		// A missing name key falls back to a login prompt; a name stored as the empty string still
 		// counts as present and shows a blank label.
-		string fbName = string.Empty;
-		UILabel nameLable = null;
-		nameLable = ((UILabel)UnityEngine.GameObject.Find("NAME").GetComponent(typeof(UILabel)));
+		UILabel nameLable = ((UILabel)UnityEngine.GameObject.Find("NAME").GetComponent(typeof(UILabel)));
 		if (PlayerPrefs.HasKey("FBName"))
 		{
-			fbName = PlayerPrefs.GetString("FBName");
-			nameLable.text = fbName;
+			nameLable.text = PlayerPrefs.GetString("FBName");
 		}
 		else
 		{
@@ -233,14 +230,12 @@ public class FBHSController : MonoBehaviour
 		int level = 1;
 		// Every request asks the server for at most 15 entries per level.
 		int limit = 15;
-		string difficulty = null;
 		// The difficulty string goes into the URL and hash exactly as stored, e.g. "Expert", so it
 		// has to match what the server expects.
-		difficulty = PlayerPrefs.GetString("DiffLevel");
+		string difficulty = PlayerPrefs.GetString("DiffLevel");
 		SecretKey = "YOUR_SECRET_KEY";
-		string fbid = null;
 		// With no saved id this gives an empty string, which is still sent and hashed.
-		fbid = PlayerPrefs.GetString("FBID");
+		string fbid = PlayerPrefs.GetString("FBID");
 		highscoreUrl1 = getScoreFBURL(fbid, level, limit, difficulty);
 		level++;
 		highscoreUrl2 = getScoreFBURL(fbid, level, limit, difficulty);

@@ -280,8 +280,7 @@ public virtual void SetMusicStyle(string styleName) {
 
     musicStyleChoice = styleName;
 	
-	GameObject musicObject = null;
-    musicObject = GameObject.Find("Music");
+	GameObject musicObject = GameObject.Find("Music");
 	
 	if (musicStyleChoice == "rock"){
 		PlayerPrefs.SetString("MusicStyle", "rock");
@@ -326,8 +325,7 @@ public virtual void SetMusicStyle(string styleName) {
 /// </summary>
 public virtual void MusicPause() {
 
-	GameObject musicObject = null;
-    musicObject = GameObject.Find("Music");
+	GameObject musicObject = GameObject.Find("Music");
 	
     if (PlayerPrefs.GetString("Music")=="On"){
 		musicObject.audio.Pause();
@@ -337,8 +335,7 @@ public virtual void MusicPause() {
 
 public virtual void MusicResume() {
 
-	GameObject musicObject = null;
-    musicObject = GameObject.Find("Music");
+	GameObject musicObject = GameObject.Find("Music");
 	
     // Resuming restarts play only when music is enabled. In every other case, including a missing
     // key, the track is stopped so that a paused clip cannot be resumed later by mistake.
@@ -357,16 +354,14 @@ public virtual void MusicResume() {
 /// stay in step. Neither one calls Save.
 /// </summary>
 public virtual void MusicOn() {
-	GameObject musicObject = null;
-    musicObject = GameObject.Find("Music");
+	GameObject musicObject = GameObject.Find("Music");
     PlayerPrefs.SetString("Music", "On");
 	musicObject.audio.Play();
 	
 }
 
 public virtual void MusicOff() {
-	GameObject musicObject = null;
-    musicObject = GameObject.Find("Music");
+	GameObject musicObject = GameObject.Find("Music");
     PlayerPrefs.SetString("Music", "Off");
 	musicObject.audio.Stop();
 	
@@ -392,16 +387,13 @@ public virtual void AddtotalCoins() {
 }
 
 public virtual void UpCoinCount() {
-	int i = 0;
-	i = totalCoins;
-	
 	// Both branches write the same total, but only the second one calls Save. A first write
 	// therefore waits for PlayerPrefs to flush on its own.
 	if (!PlayerPrefs.HasKey ("CoinCount")){
-		PlayerPrefs.SetInt("CoinCount",i);
+		PlayerPrefs.SetInt("CoinCount",totalCoins);
 	}
 	else if (PlayerPrefs.HasKey ("CoinCount")){
-		PlayerPrefs.SetInt("CoinCount",i);
+		PlayerPrefs.SetInt("CoinCount",totalCoins);
 		PlayerPrefs.Save();
 	}
 	

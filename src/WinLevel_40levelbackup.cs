@@ -283,8 +283,7 @@ public class WinLevel_40levelbackup : MonoBehaviour
     /// GameObject.Find returns null when none is found.
     /// </summary>
     public virtual void MusicOn() {
-        GameObject theMusic = (null);
-        theMusic = GameObject.Find("Music");
+        GameObject theMusic = GameObject.Find("Music");
         // The setting is saved before playback starts, so it is stored even if the audio call
         // below fails.
         PlayerPrefs.SetString("Music", "On");
@@ -292,8 +291,7 @@ public class WinLevel_40levelbackup : MonoBehaviour
     }
 
     public virtual void MusicOff() {
-        GameObject theMusic = (null);
-        theMusic = GameObject.Find("Music");
+        GameObject theMusic = GameObject.Find("Music");
         // The setting is saved before playback stops, so it is stored even if the audio call below
         // fails.
         PlayerPrefs.SetString("Music", "Off");
