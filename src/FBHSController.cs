@@ -1,4 +1,3 @@
-using Boo.Lang.Runtime;
 using UnityEngine;
 using System.Collections;
 
@@ -78,17 +77,17 @@ public class FBHSController : MonoBehaviour
 		string SecretKey__1 = "YOUR_SECRET_KEY";
 		// Values are joined with no delimiter, so ("A", 12, 3, "Easy") and ("A", 1, 23, "Easy")
 		// both give "A123Easy" and share a hash.
-		string rawString = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(fbid, level), limit), difficulty);
+		string rawString = fbid + level + limit + difficulty;
 		// The hash must be taken over the same string the server rebuilds from the query
 		// parameters; changing how level or limit turn into text would break the match.
-		string _hascode = md5functions.Md5Sum(RuntimeServices.op_Addition(rawString, SecretKey__1));
+		string _hascode = md5functions.Md5Sum(rawString + SecretKey__1);
 		string _highscoreUrl = "http://www.scores.example/api/api.php?action=getScoreBoardFB";
 		// Parameters are appended without URL escaping, so a value holding '&', '=' or spaces
 		// would change the query the server sees.
-		string _url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("&fbid=", fbid), "&level="), level), "&limit="), limit), "&difficulty="), difficulty), "&hash="), _hascode);
+		string _url = "&fbid=" + fbid + "&level=" + level + "&limit=" + limit + "&difficulty=" + difficulty + "&hash=" + _hascode;
 		// The base URL already carries "?action=...", which is why every following parameter
 		// starts with '&'.
-		return RuntimeServices.op_Addition(_highscoreUrl, _url);
+		return _highscoreUrl + _url;
 	}
 	/// <summary>
 	/// Looks up the twenty row labels, fills in the saved local scores for the chosen difficulty,
@@ -145,74 +144,74 @@ public class FBHSController : MonoBehaviour
 		{
 			// GetFloat returns 0 for a missing key, so a level never played shows "0". Rounding
 			// drops fractions, e.g. 1234.6 shows as "1235".
-			userScore1.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level1Score")), string.Empty);
-			userScore2.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level2Score")), string.Empty);
-			userScore3.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level3Score")), string.Empty);
-			userScore4.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level4Score")), string.Empty);
-			userScore5.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level5Score")), string.Empty);
-			userScore6.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level6Score")), string.Empty);
-			userScore7.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level7Score")), string.Empty);
-			userScore8.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level8Score")), string.Empty);
-			userScore9.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level9Score")), string.Empty);
-			userScore10.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level10Score")), string.Empty);
-			userScore11.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level11Score")), string.Empty);
-			userScore12.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level12Score")), string.Empty);
-			userScore13.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level13Score")), string.Empty);
-			userScore14.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level14Score")), string.Empty);
-			userScore15.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level15Score")), string.Empty);
-			userScore16.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level16Score")), string.Empty);
-			userScore17.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level17Score")), string.Empty);
-			userScore18.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level18Score")), string.Empty);
-			userScore19.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level19Score")), string.Empty);
-			userScore20.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level20Score")), string.Empty);
+			userScore1.text = Mathf.Round(PlayerPrefs.GetFloat("Level1Score")) + string.Empty;
+			userScore2.text = Mathf.Round(PlayerPrefs.GetFloat("Level2Score")) + string.Empty;
+			userScore3.text = Mathf.Round(PlayerPrefs.GetFloat("Level3Score")) + string.Empty;
+			userScore4.text = Mathf.Round(PlayerPrefs.GetFloat("Level4Score")) + string.Empty;
+			userScore5.text = Mathf.Round(PlayerPrefs.GetFloat("Level5Score")) + string.Empty;
+			userScore6.text = Mathf.Round(PlayerPrefs.GetFloat("Level6Score")) + string.Empty;
+			userScore7.text = Mathf.Round(PlayerPrefs.GetFloat("Level7Score")) + string.Empty;
+			userScore8.text = Mathf.Round(PlayerPrefs.GetFloat("Level8Score")) + string.Empty;
+			userScore9.text = Mathf.Round(PlayerPrefs.GetFloat("Level9Score")) + string.Empty;
+			userScore10.text = Mathf.Round(PlayerPrefs.GetFloat("Level10Score")) + string.Empty;
+			userScore11.text = Mathf.Round(PlayerPrefs.GetFloat("Level11Score")) + string.Empty;
+			userScore12.text = Mathf.Round(PlayerPrefs.GetFloat("Level12Score")) + string.Empty;
+			userScore13.text = Mathf.Round(PlayerPrefs.GetFloat("Level13Score")) + string.Empty;
+			userScore14.text = Mathf.Round(PlayerPrefs.GetFloat("Level14Score")) + string.Empty;
+			userScore15.text = Mathf.Round(PlayerPrefs.GetFloat("Level15Score")) + string.Empty;
+			userScore16.text = Mathf.Round(PlayerPrefs.GetFloat("Level16Score")) + string.Empty;
+			userScore17.text = Mathf.Round(PlayerPrefs.GetFloat("Level17Score")) + string.Empty;
+			userScore18.text = Mathf.Round(PlayerPrefs.GetFloat("Level18Score")) + string.Empty;
+			userScore19.text = Mathf.Round(PlayerPrefs.GetFloat("Level19Score")) + string.Empty;
+			userScore20.text = Mathf.Round(PlayerPrefs.GetFloat("Level20Score")) + string.Empty;
 		}
 		// These are separate ifs rather than else-ifs; at most one matches. Any other DiffLevel
 		// value, including a missing key read as empty, leaves every score label untouched.
 		if (PlayerPrefs.GetString("DiffLevel") == "Normal")
 		{
-			userScore1.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level1ScoreN")), string.Empty);
-			userScore2.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level2ScoreN")), string.Empty);
-			userScore3.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level3ScoreN")), string.Empty);
-			userScore4.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level4ScoreN")), string.Empty);
-			userScore5.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level5ScoreN")), string.Empty);
-			userScore6.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level6ScoreN")), string.Empty);
-			userScore7.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level7ScoreN")), string.Empty);
-			userScore8.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level8ScoreN")), string.Empty);
-			userScore9.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level9ScoreN")), string.Empty);
-			userScore10.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level10ScoreN")), string.Empty);
-			userScore11.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level11ScoreN")), string.Empty);
-			userScore12.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level12ScoreN")), string.Empty);
-			userScore13.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level13ScoreN")), string.Empty);
-			userScore14.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level14ScoreN")), string.Empty);
-			userScore15.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level15ScoreN")), string.Empty);
-			userScore16.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level16ScoreN")), string.Empty);
-			userScore17.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level17ScoreN")), string.Empty);
-			userScore18.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level18ScoreN")), string.Empty);
-			userScore19.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level19ScoreN")), string.Empty);
-			userScore20.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level20ScoreN")), string.Empty);
+			userScore1.text = Mathf.Round(PlayerPrefs.GetFloat("Level1ScoreN")) + string.Empty;
+			userScore2.text = Mathf.Round(PlayerPrefs.GetFloat("Level2ScoreN")) + string.Empty;
+			userScore3.text = Mathf.Round(PlayerPrefs.GetFloat("Level3ScoreN")) + string.Empty;
+			userScore4.text = Mathf.Round(PlayerPrefs.GetFloat("Level4ScoreN")) + string.Empty;
+			userScore5.text = Mathf.Round(PlayerPrefs.GetFloat("Level5ScoreN")) + string.Empty;
+			userScore6.text = Mathf.Round(PlayerPrefs.GetFloat("Level6ScoreN")) + string.Empty;
+			userScore7.text = Mathf.Round(PlayerPrefs.GetFloat("Level7ScoreN")) + string.Empty;
+			userScore8.text = Mathf.Round(PlayerPrefs.GetFloat("Level8ScoreN")) + string.Empty;
+			userScore9.text = Mathf.Round(PlayerPrefs.GetFloat("Level9ScoreN")) + string.Empty;
+			userScore10.text = Mathf.Round(PlayerPrefs.GetFloat("Level10ScoreN")) + string.Empty;
+			userScore11.text = Mathf.Round(PlayerPrefs.GetFloat("Level11ScoreN")) + string.Empty;
+			userScore12.text = Mathf.Round(PlayerPrefs.GetFloat("Level12ScoreN")) + string.Empty;
+			userScore13.text = Mathf.Round(PlayerPrefs.GetFloat("Level13ScoreN")) + string.Empty;
+			userScore14.text = Mathf.Round(PlayerPrefs.GetFloat("Level14ScoreN")) + string.Empty;
+			userScore15.text = Mathf.Round(PlayerPrefs.GetFloat("Level15ScoreN")) + string.Empty;
+			userScore16.text = Mathf.Round(PlayerPrefs.GetFloat("Level16ScoreN")) + string.Empty;
+			userScore17.text = Mathf.Round(PlayerPrefs.GetFloat("Level17ScoreN")) + string.Empty;
+			userScore18.text = Mathf.Round(PlayerPrefs.GetFloat("Level18ScoreN")) + string.Empty;
+			userScore19.text = Mathf.Round(PlayerPrefs.GetFloat("Level19ScoreN")) + string.Empty;
+			userScore20.text = Mathf.Round(PlayerPrefs.GetFloat("Level20ScoreN")) + string.Empty;
 		}
 		if (PlayerPrefs.GetString("DiffLevel") == "Easy")
 		{
-			userScore1.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level1ScoreB")), string.Empty);
-			userScore2.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level2ScoreB")), string.Empty);
-			userScore3.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level3ScoreB")), string.Empty);
-			userScore4.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level4ScoreB")), string.Empty);
-			userScore5.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level5ScoreB")), string.Empty);
-			userScore6.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level6ScoreB")), string.Empty);
-			userScore7.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level7ScoreB")), string.Empty);
-			userScore8.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level8ScoreB")), string.Empty);
-			userScore9.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level9ScoreB")), string.Empty);
-			userScore10.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level10ScoreB")), string.Empty);
-			userScore11.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level11ScoreB")), string.Empty);
-			userScore12.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level12ScoreB")), string.Empty);
-			userScore13.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level13ScoreB")), string.Empty);
-			userScore14.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level14ScoreB")), string.Empty);
-			userScore15.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level15ScoreB")), string.Empty);
-			userScore16.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level16ScoreB")), string.Empty);
-			userScore17.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level17ScoreB")), string.Empty);
-			userScore18.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level18ScoreB")), string.Empty);
-			userScore19.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level19ScoreB")), string.Empty);
-			userScore20.text = RuntimeServices.op_Addition(Mathf.Round(PlayerPrefs.GetFloat("Level20ScoreB")), string.Empty);
+			userScore1.text = Mathf.Round(PlayerPrefs.GetFloat("Level1ScoreB")) + string.Empty;
+			userScore2.text = Mathf.Round(PlayerPrefs.GetFloat("Level2ScoreB")) + string.Empty;
+			userScore3.text = Mathf.Round(PlayerPrefs.GetFloat("Level3ScoreB")) + string.Empty;
+			userScore4.text = Mathf.Round(PlayerPrefs.GetFloat("Level4ScoreB")) + string.Empty;
+			userScore5.text = Mathf.Round(PlayerPrefs.GetFloat("Level5ScoreB")) + string.Empty;
+			userScore6.text = Mathf.Round(PlayerPrefs.GetFloat("Level6ScoreB")) + string.Empty;
+			userScore7.text = Mathf.Round(PlayerPrefs.GetFloat("Level7ScoreB")) + string.Empty;
+			userScore8.text = Mathf.Round(PlayerPrefs.GetFloat("Level8ScoreB")) + string.Empty;
+			userScore9.text = Mathf.Round(PlayerPrefs.GetFloat("Level9ScoreB")) + string.Empty;
+			userScore10.text = Mathf.Round(PlayerPrefs.GetFloat("Level10ScoreB")) + string.Empty;
+			userScore11.text = Mathf.Round(PlayerPrefs.GetFloat("Level11ScoreB")) + string.Empty;
+			userScore12.text = Mathf.Round(PlayerPrefs.GetFloat("Level12ScoreB")) + string.Empty;
+			userScore13.text = Mathf.Round(PlayerPrefs.GetFloat("Level13ScoreB")) + string.Empty;
+			userScore14.text = Mathf.Round(PlayerPrefs.GetFloat("Level14ScoreB")) + string.Empty;
+			userScore15.text = Mathf.Round(PlayerPrefs.GetFloat("Level15ScoreB")) + string.Empty;
+			userScore16.text = Mathf.Round(PlayerPrefs.GetFloat("Level16ScoreB")) + string.Empty;
+			userScore17.text = Mathf.Round(PlayerPrefs.GetFloat("Level17ScoreB")) + string.Empty;
+			userScore18.text = Mathf.Round(PlayerPrefs.GetFloat("Level18ScoreB")) + string.Empty;
+			userScore19.text = Mathf.Round(PlayerPrefs.GetFloat("Level19ScoreB")) + string.Empty;
+			userScore20.text = Mathf.Round(PlayerPrefs.GetFloat("Level20ScoreB")) + string.Empty;
 		}
 		// A missing name key falls back to a login prompt; a name stored as the empty string still
 		// counts as present and shows a blank label.
@@ -295,7 +294,7 @@ public class FBHSController : MonoBehaviour
 		// carries on to the next level.
 		if (!string.IsNullOrEmpty(hs_get1.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get1.error));
+			print("There was an error getting the high score: " + hs_get1.error);
 		}
 		else
 		{
@@ -308,7 +307,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get2;
 		if (!string.IsNullOrEmpty(hs_get2.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get2.error));
+			print("There was an error getting the high score: " + hs_get2.error);
 		}
 		else
 		{
@@ -319,7 +318,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get3;
 		if (!string.IsNullOrEmpty(hs_get3.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get3.error));
+			print("There was an error getting the high score: " + hs_get3.error);
 		}
 		else
 		{
@@ -330,7 +329,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get4;
 		if (!string.IsNullOrEmpty(hs_get4.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get4.error));
+			print("There was an error getting the high score: " + hs_get4.error);
 		}
 		else
 		{
@@ -341,7 +340,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get5;
 		if (!string.IsNullOrEmpty(hs_get5.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get5.error));
+			print("There was an error getting the high score: " + hs_get5.error);
 		}
 		else
 		{
@@ -352,7 +351,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get6;
 		if (!string.IsNullOrEmpty(hs_get6.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get6.error));
+			print("There was an error getting the high score: " + hs_get6.error);
 		}
 		else
 		{
@@ -363,7 +362,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get7;
 		if (!string.IsNullOrEmpty(hs_get7.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get7.error));
+			print("There was an error getting the high score: " + hs_get7.error);
 		}
 		else
 		{
@@ -374,7 +373,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get8;
 		if (!string.IsNullOrEmpty(hs_get8.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get8.error));
+			print("There was an error getting the high score: " + hs_get8.error);
 		}
 		else
 		{
@@ -385,7 +384,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get9;
 		if (!string.IsNullOrEmpty(hs_get9.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get9.error));
+			print("There was an error getting the high score: " + hs_get9.error);
 		}
 		else
 		{
@@ -396,7 +395,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get10;
 		if (!string.IsNullOrEmpty(hs_get10.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get10.error));
+			print("There was an error getting the high score: " + hs_get10.error);
 		}
 		else
 		{
@@ -407,7 +406,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get11;
 		if (!string.IsNullOrEmpty(hs_get11.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get11.error));
+			print("There was an error getting the high score: " + hs_get11.error);
 		}
 		else
 		{
@@ -418,7 +417,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get12;
 		if (!string.IsNullOrEmpty(hs_get12.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get12.error));
+			print("There was an error getting the high score: " + hs_get12.error);
 		}
 		else
 		{
@@ -429,7 +428,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get13;
 		if (!string.IsNullOrEmpty(hs_get13.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get13.error));
+			print("There was an error getting the high score: " + hs_get13.error);
 		}
 		else
 		{
@@ -440,7 +439,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get14;
 		if (!string.IsNullOrEmpty(hs_get14.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get14.error));
+			print("There was an error getting the high score: " + hs_get14.error);
 		}
 		else
 		{
@@ -451,7 +450,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get15;
 		if (!string.IsNullOrEmpty(hs_get15.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get15.error));
+			print("There was an error getting the high score: " + hs_get15.error);
 		}
 		else
 		{
@@ -462,7 +461,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get16;
 		if (!string.IsNullOrEmpty(hs_get16.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get16.error));
+			print("There was an error getting the high score: " + hs_get16.error);
 		}
 		else
 		{
@@ -473,7 +472,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get17;
 		if (!string.IsNullOrEmpty(hs_get17.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get17.error));
+			print("There was an error getting the high score: " + hs_get17.error);
 		}
 		else
 		{
@@ -484,7 +483,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get18;
 		if (!string.IsNullOrEmpty(hs_get18.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get18.error));
+			print("There was an error getting the high score: " + hs_get18.error);
 		}
 		else
 		{
@@ -495,7 +494,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get19;
 		if (!string.IsNullOrEmpty(hs_get19.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get19.error));
+			print("There was an error getting the high score: " + hs_get19.error);
 		}
 		else
 		{
@@ -508,7 +507,7 @@ public class FBHSController : MonoBehaviour
 		yield return hs_get20;
 		if (!string.IsNullOrEmpty(hs_get20.error))
 		{
-			print(RuntimeServices.op_Addition("There was an error getting the high score: ", hs_get20.error));
+			print("There was an error getting the high score: " + hs_get20.error);
 		}
 		else
 		{

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -10,45 +9,45 @@ public class LevelScoreDisplay : MonoBehaviour
 	public virtual void  Start()
 	{
 		if (winLevel.scoreLevel == 1)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI01MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI01MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 2)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI02MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI02MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 3)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI03MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI03MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 4)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI04MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI04MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 5)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI05MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI05MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 6)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI06MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI06MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 7)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI07MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI07MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 8)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI08MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI08MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 9)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI09MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI09MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 10)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI010MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI010MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 11)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI011MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI011MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 12)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI012MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI012MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 13)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI013MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI013MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 14)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI014MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI014MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 15)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI015MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI015MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 16)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI016MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI016MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 17)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI017MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI017MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 18)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI018MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI018MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 19)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI019MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI019MobScore) + string.Empty;
 		if (winLevel.scoreLevel == 20)
-			displayLevelScore.text = RuntimeServices.op_Addition(Mathf.Round(winLevel.roomOSI020MobScore), string.Empty);
+			displayLevelScore.text = Mathf.Round(winLevel.roomOSI020MobScore) + string.Empty;
 	}
 	
 	public virtual void  Main()

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -17,7 +16,7 @@ public class MusicStyler : MonoBehaviour
 	public virtual void  SetMusicStyle(string styleName)
 	{
 		winLevel.musicStyleChoice = styleName;
-		print(RuntimeServices.op_Addition("Called ", winLevel.musicStyleChoice));
+		print("Called " + winLevel.musicStyleChoice);
 		if (winLevel.musicStyleChoice == "rock")
 		{
 			PlayerPrefs.SetString("MusicStyle", "rock");

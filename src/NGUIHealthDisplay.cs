@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -9,7 +8,7 @@ public class NGUIHealthDisplay : MonoBehaviour
 	public TriggerHitLevelOne triggerHitLevelOne;
 	public virtual void  Update()
 	{
-		displayHealthNgui.text = RuntimeServices.op_Addition(triggerHitLevelOne.health, string.Empty);
+		displayHealthNgui.text = triggerHitLevelOne.health + string.Empty;
 	}
 	
 	public virtual void  Main()

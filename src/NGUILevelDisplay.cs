@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -14,7 +13,7 @@ public class NGUILevelDisplay : MonoBehaviour
 	
 	public virtual void  Update()
 	{
-		displayLevelNgui.text = RuntimeServices.op_Addition(currentLevel, string.Empty);
+		displayLevelNgui.text = currentLevel + string.Empty;
 	}
 	
 	public virtual void  Main()

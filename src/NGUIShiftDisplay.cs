@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -12,7 +11,7 @@ public class NGUIShiftDisplay : MonoBehaviour
 		if (PlayerPrefs.GetInt("Unlimited") == 1)
 			displayShifts.text = "Unlimited";
 		else
-			displayShifts.text = RuntimeServices.op_Addition(WinLevel.myGSCount, string.Empty);
+			displayShifts.text = WinLevel.myGSCount + string.Empty;
 	}
 	
 	public virtual void  Main()

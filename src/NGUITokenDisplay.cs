@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -10,7 +9,7 @@ public class NGUITokenDisplay : MonoBehaviour
 	public virtual void  Update()
 	{
 		if (!scoreManager.levelWin)
-			displayTokenNgui.text = RuntimeServices.op_Addition((scoreManager.enoughCoins - scoreManager.score), string.Empty);
+			displayTokenNgui.text = (scoreManager.enoughCoins - scoreManager.score) + string.Empty;
 		if (scoreManager.levelWin)
 			displayTokenNgui.text = "Exit";
 	}

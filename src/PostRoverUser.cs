@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -48,18 +47,18 @@ public class PostRoverUser : MonoBehaviour
 	
 	public virtual IEnumerator  PostUser(string fbid, string fname, string lastname, string uname)
 	{
-		var hash = md5functions.Md5Sum(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(fbid, fname), lastname), uname), secretKey));
+		var hash = md5functions.Md5Sum(fbid + fname + lastname + uname + secretKey);
 		var addUserURLlocal = "http://www.game-api.example/api/api.php?action=loginUser";
-		var postuser_url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(addUserURLlocal, "&fbid="), fbid), "&fname="), WWW.EscapeURL(fname)), "&lastname="), WWW.EscapeURL(lastname)), "&uname="), WWW.EscapeURL(uname)), "&hash="), hash);
+		var postuser_url = addUserURLlocal + "&fbid=" + fbid + "&fname=" + WWW.EscapeURL(fname) + "&lastname=" + WWW.EscapeURL(lastname) + "&uname=" + WWW.EscapeURL(uname) + "&hash=" + hash;
 		var user_post = new WWW(postuser_url);
 		yield return user_post;
 	}
 	
 	public virtual IEnumerator  PostUserFB(string fbid, string friends)
 	{
-		var hash = md5functions.Md5Sum(RuntimeServices.op_Addition(RuntimeServices.op_Addition(fbid, friends), secretKey));
+		var hash = md5functions.Md5Sum(fbid + friends + secretKey);
 		var addUserURLlocal = "http://www.game-api.example/api/api.php?action=updateFriends";
-		var postuser_url = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(addUserURLlocal, "&fbid="), fbid), "&friends="), WWW.EscapeURL(friends)), "&hash="), hash);
+		var postuser_url = addUserURLlocal + "&fbid=" + fbid + "&friends=" + WWW.EscapeURL(friends) + "&hash=" + hash;
 		var user_post = new WWW(postuser_url);
 		yield return user_post;
 	}

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Boo.Lang;
 
 /// <summary>
 /// Persistent controller that keeps settings, pause state and the results of forty levels across
