@@ -74,17 +74,17 @@ public class FBHSController : MonoBehaviour
 	{
 		// This local key, not the field, is the one fed to the hash, so reassigning the field has
 		// no effect on the signature.
-		string SecretKey__1 = "YOUR_SECRET_KEY";
+		string secretKey = "YOUR_SECRET_KEY";
 		// Values are joined with no delimiter, so ("A", 12, 3, "Easy") and ("A", 1, 23, "Easy")
 		// both give "A123Easy" and share a hash.
 		string rawString = fbid + level + limit + difficulty;
 		// The hash must be taken over the same string the server rebuilds from the query
 		// parameters; changing how level or limit turn into text would break the match.
-		string _hascode = md5functions.Md5Sum(rawString + SecretKey__1);
+		string hash = md5functions.Md5Sum(rawString + secretKey);
 		string _highscoreUrl = "http://www.scores.example/api/api.php?action=getScoreBoardFB";
 		// Parameters are appended without URL escaping, so a value holding '&', '=' or spaces
 		// would change the query the server sees.
-		string _url = "&fbid=" + fbid + "&level=" + level + "&limit=" + limit + "&difficulty=" + difficulty + "&hash=" + _hascode;
+		string _url = "&fbid=" + fbid + "&level=" + level + "&limit=" + limit + "&difficulty=" + difficulty + "&hash=" + hash;
 		// The base URL already carries "?action=...", which is why every following parameter
 		// starts with '&'.
 		return _highscoreUrl + _url;
