@@ -5,8 +5,6 @@ using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
-using System.Collections;
-using Newtonsoft.Json; 
 
 /// <summary>
 /// Each press spends one gravity shift, or none when "Unlimited" is 1, then locks the button for 24

@@ -3,8 +3,6 @@ using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using Newtonsoft.Json; 
-
 [Serializable]
 public class GotomenuButton : MonoBehaviour {
 	

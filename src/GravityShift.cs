@@ -5,9 +5,6 @@ using System.Collections;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
-using System.Collections;
-
-using Newtonsoft.Json; 
 
 /// <summary>
 /// Timed gravity flips: gravity points up for 4 seconds, and the plate shows for the first second.

@@ -5,9 +5,6 @@ using System.Collections;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
-using System.Collections;
-
-using Newtonsoft.Json; 
 
 /// <summary>
 /// After GravityShift is called, lifts this rigidbody with a steady upward force for 12 seconds.

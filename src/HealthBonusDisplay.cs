@@ -1,9 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System;
-using UnityEngine;
 using Newtonsoft.Json.Linq;
-using System.Collections;
 
 using Newtonsoft.Json; 
 

@@ -4,8 +4,6 @@ using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using Newtonsoft.Json; 
-
 [Serializable]
 public class HealthSlider : MonoBehaviour {
 	public string str;

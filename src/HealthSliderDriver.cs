@@ -4,8 +4,6 @@ using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using Newtonsoft.Json; 
-
 /// <summary>
 /// Holds a HealthSlider reference and values. It has no behaviour of its own.
 /// </summary>
